@@ -1,0 +1,11 @@
+namespace CV5000.Model
+{
+    public class PrismHorizontal : PrismDirection
+    {
+        public PrismHorizontal()
+            : base("IO")
+        {
+
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Veltenor.Trace
+{
+    /// <summary>
+    /// Per-point attributes of a trace.
+    /// </summary>
+    public enum TraceAttr
+    {
+        radius,
+        angles
+    }
+}
