@@ -16,6 +16,8 @@ namespace OrderScheduler
         public ContextMenuStrip menu =
         new ContextMenuStrip();
 
+        private OrderClass myStart;
+
         public ContextMenuStrip Create()
         {
             var itemAbout = new ToolStripMenuItem();
@@ -32,7 +34,7 @@ namespace OrderScheduler
             menu.Items.Add(itemExit);
             // Starting here ties the scheduler's life to the menu; Create must run once only or a
             // second loop starts.
-            OrderClass myStart = new OrderClass();
+            myStart = new OrderClass();
             myStart.Start();
 
             return menu;
@@ -72,9 +74,8 @@ namespace OrderScheduler
 
         private void Exit_Click(object sender, EventArgs e)
         {
-            // This is a new instance, not the one started in Create.
-            OrderClass myStop = new OrderClass();
-            myStop.Stop();
+            // Stops the scheduler started in Create.
+            myStart.Stop();
             // Ends the message loop so Main returns and disposes the tray icon.
             Application.Exit();
         }

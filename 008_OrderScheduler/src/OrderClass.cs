@@ -18,7 +18,7 @@ namespace OrderScheduler
         /// <summary>
         /// EventWaitHandles used to control the starting/stopping of the service
         /// </summary>
-        private EventWaitHandle[] _eventWaitHandles = null;
+        private EventWaitHandle[] _eventWaitHandles = { new ManualResetEvent(false) };
 
         public void Start()
         {
