@@ -1,8 +1,6 @@
 #pragma warning disable 1591
 
 namespace Calbetia.Provision.Gateway.proxy.web.services {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class Mage_Api_Model_Server_V2_HandlerPortTypeClient : System.ServiceModel.ClientBase<Mage_Api_Model_Server_V2_HandlerPortType>, Mage_Api_Model_Server_V2_HandlerPortType {
         public void enterpriseCustomerbalanceBalanceAsync(string sessionId, string customerId, string websiteId, object userState) {
             if ((this.onBeginenterpriseCustomerbalanceBalanceDelegate == null)) {
