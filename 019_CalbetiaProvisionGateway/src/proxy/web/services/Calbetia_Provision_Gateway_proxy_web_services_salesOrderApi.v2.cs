@@ -653,6 +653,15 @@ namespace Calbetia.Provision.Gateway.proxy.web.services {
                 this.RaisePropertyChanged("base_discountField");
             }
         }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     /// <remarks/>
@@ -1222,6 +1231,15 @@ namespace Calbetia.Provision.Gateway.proxy.web.services {
                 this.RaisePropertyChanged("itemsField");
             }
         }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     /// <remarks/>
@@ -1243,6 +1261,15 @@ namespace Calbetia.Provision.Gateway.proxy.web.services {
             set {
                 this.itemField = value;
                 this.RaisePropertyChanged("itemField");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -1345,6 +1372,15 @@ namespace Calbetia.Provision.Gateway.proxy.web.services {
                 this.RaisePropertyChanged("qtysField");
             }
         }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 }
 
@@ -1356,7 +1392,7 @@ namespace Calbetia.Provision.Gateway.proxy.web.services {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="Calbetia.Provision.Gateway.proxy.web.services.Mage_Api_Model_Server_V2_HandlerPortT" +
         "ype")]
-    public interface Mage_Api_Model_Server_V2_HandlerPortType {
+    public partial interface Mage_Api_Model_Server_V2_HandlerPortType {
         
         // CODEGEN: Generating message contract since the operation salesOrderInvoiceList is neither RPC nor document wrapped.
         [System.ServiceModel.OperationContractAttribute(Action="urn:salesOrderInvoiceListRequest", ReplyAction="*")]
