@@ -687,5 +687,43 @@ namespace Calbetia.Provision.Gateway.proxy.web.services {
             return new object[] {
                     retVal};
         }
+        
+        public void catalogCategoryAttributeCurrentStore(out int storeView1, string sessionId, string storeView) {
+            base.Channel.catalogCategoryAttributeCurrentStore(out storeView1, sessionId, storeView);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BegincatalogCategoryAttributeCurrentStore(string sessionId, string storeView, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BegincatalogCategoryAttributeCurrentStore(sessionId, storeView, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public void EndcatalogCategoryAttributeCurrentStore(out int storeView, System.IAsyncResult result) {
+            base.Channel.EndcatalogCategoryAttributeCurrentStore(out storeView, result);
+        }
+        
+        private System.IAsyncResult OnBegincatalogCategoryAttributeCurrentStore(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string sessionId = ((string)(inValues[0]));
+            string storeView = ((string)(inValues[1]));
+            return this.BegincatalogCategoryAttributeCurrentStore(sessionId, storeView, callback, asyncState);
+        }
+        
+        private object[] OnEndcatalogCategoryAttributeCurrentStore(System.IAsyncResult result) {
+            int storeView = this.GetDefaultValueForInitialization<int>();
+            this.EndcatalogCategoryAttributeCurrentStore(out storeView, result);
+            return new object[] {
+                    storeView};
+        }
+        
+        private void OncatalogCategoryAttributeCurrentStoreCompleted(object state) {
+            if ((this.catalogCategoryAttributeCurrentStoreCompleted != null)) {
+                System.ServiceModel.ClientBase<Mage_Api_Model_Server_V2_HandlerPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Mage_Api_Model_Server_V2_HandlerPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.catalogCategoryAttributeCurrentStoreCompleted(this, new catalogCategoryAttributeCurrentStoreCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void catalogCategoryAttributeCurrentStoreAsync(string sessionId, string storeView) {
+            this.catalogCategoryAttributeCurrentStoreAsync(sessionId, storeView, null);
+        }
     }
 }
