@@ -99,6 +99,7 @@ namespace MeltaVex
             MySftp sftp = null;
 
             string ftpAddress = ConfigurationManager.AppSettings["ftpAddress"];
+            string portNumber = ConfigurationManager.AppSettings["portNumber"];
             string username = ConfigurationManager.AppSettings["username"];
             string password = ConfigurationManager.AppSettings["password"];
             string downloadTargetFolder = ConfigurationManager.AppSettings["DownloadTargetFolder"];
@@ -111,9 +112,8 @@ namespace MeltaVex
                     sftp = new MySftp(ftpAddress, username);
                     sftp.Password = password;
 
-                    // Always connects on the library's default port; the portNumber setting is not
-                    // read here.
-                    sftp.Connect();
+                    // Connects on the configured port, as the upload does.
+                    sftp.Connect(int.Parse(portNumber));
 
                     downloadSourceFolder = (downloadSourceFolder.Trim().EndsWith("/")
                                             || string.IsNullOrWhiteSpace(downloadSourceFolder)) ? downloadSourceFolder : downloadSourceFolder + "/";
