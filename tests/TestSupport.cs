@@ -42,12 +42,14 @@ namespace Enterprise.Tests
         }
 
         /// <summary>
-        /// Runs "mono exe args" in workDir (under xvfb-run for a window). A run that outlives the
+        /// Runs "mono exe args" in workDir. A window goes to the display that DISPLAY names (.ci/run
+        /// starts one Xvfb for all tests), else under xvfb-run. A run that outlives the
         /// timeout is killed and reported as TimedOut.
         /// </summary>
         public static Result Run(string exe, string args, string workDir, int timeoutMs = 60000,
             bool window = false, IDictionary<string, string> env = null)
         {
+            window = window && String.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY"));
             var psi = new ProcessStartInfo
             {
                 FileName = window ? "xvfb-run" : "mono",
