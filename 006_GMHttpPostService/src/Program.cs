@@ -30,11 +30,11 @@ namespace GMHttpPostService
                 proc.StartInfo.FileName = "curl.exe";
                 if (apiKey == string.Empty)
                 {
-                    proc.StartInfo.Arguments = " -v -H -K \"Content-Type: text/plain\" -H \"Expect:\" -X POST --data-binary \"@" + filename + "\" " + url;
+                    proc.StartInfo.Arguments = " -v -H \"Content-Type: text/plain\" -H \"Expect:\" -X POST --data-binary \"@" + filename + "\" " + url;
                 }
                 else
                 {
-                    proc.StartInfo.Arguments = " -v -H -K \"Authorization: Basic " + apiKey + "\" -H \"Content-Type: text/plain\" -H \"Expect:\" -X POST --data-binary \"@" + filename + "\" " + url;
+                    proc.StartInfo.Arguments = " -v -H \"Authorization: Basic " + apiKey + "\" -H \"Content-Type: text/plain\" -H \"Expect:\" -X POST --data-binary \"@" + filename + "\" " + url;
                 }
                 proc.StartInfo.CreateNoWindow = true;
                 proc.StartInfo.RedirectStandardInput = true;
