@@ -211,8 +211,8 @@ namespace Veltenor.Trace
             int i = iIndex;
             int iPos = -1;
 
-            // Returns -1 when not found; a match ending exactly at the last byte is not checked.
-            while (i < bytTraceFileData.Length - sStr.Length)
+            // Returns -1 when not found.
+            while (i <= bytTraceFileData.Length - sStr.Length)
             {
                 byte[] bytTmp = ExtractFromBuffer(bytTraceFileData, i, sStr.Length);
                 string sTmp = Encoding.ASCII.GetString(bytTmp);
