@@ -223,7 +223,7 @@ namespace norvevan
 
                 try
                 {
-                    File.Move(Path.GetFileName(fn), "xero" + "\\" + Path.GetFileName(fn));
+                    File.Move(Path.GetFileName(fn), Path.Combine("xero", Path.GetFileName(fn)));
                 }
                 catch (Exception ex)
                 {

@@ -134,7 +134,7 @@ namespace norvevan
                     // The file is moved by name relative to the working directory, the same
                     // directory it was found in; the move marks it done so a rerun does not import
                     // it again.
-                    File.Move(Path.GetFileName(fn), "xero" + "\\" + Path.GetFileName(fn));
+                    File.Move(Path.GetFileName(fn), Path.Combine("xero", Path.GetFileName(fn)));
                 }
                 catch (Exception ex)
                 {
