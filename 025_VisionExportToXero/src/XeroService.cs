@@ -33,7 +33,7 @@ namespace VisionExportToXero
             // reading.
             if (!Directory.Exists("xero")) Directory.CreateDirectory("xero");
 
-            if (!Directory.Exists("xero\\history")) Directory.CreateDirectory("xero\\history");
+            if (!Directory.Exists(Path.Combine("xero", "history"))) Directory.CreateDirectory(Path.Combine("xero", "history"));
 
             // Every matching file is read and moved to history before anything is imported. A
             // later configuration error or failed import therefore leaves those files already in
@@ -118,9 +118,8 @@ namespace VisionExportToXero
             // is used as regex text, not as a literal.
             var filePattern = new Regex(Settings.Default.Invoice_File_StartWith + "[0-9]+\\.xml",
                 RegexOptions.IgnoreCase);
-            // This reads the same folder as the relative "xero" path, because Windows paths ignore
-            // case.
-            IEnumerable<string> files = Directory.GetFiles(Directory.GetCurrentDirectory() + "\\Xero");
+            // This reads the same folder as the relative "xero" path.
+            IEnumerable<string> files = Directory.GetFiles(Path.Combine(Directory.GetCurrentDirectory(), "xero"));
 
             foreach (string invoiceFileFullName in from c in files where filePattern.IsMatch(c) select c)
             {
@@ -139,7 +138,7 @@ namespace VisionExportToXero
                     visionDataList.Add(visionData);
                 }
 
-                var targetFileName = "xero\\history\\" + Path.GetFileName(invoiceFileFullName);
+                var targetFileName = Path.Combine("xero", "history", Path.GetFileName(invoiceFileFullName));
                 try
                 {
                     // File.Move throws if the history folder already holds a file with this name.
