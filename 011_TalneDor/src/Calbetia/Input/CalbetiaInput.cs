@@ -1,0 +1,50 @@
+namespace TalneDor.Calbetia.Input
+{
+  using System.Collections.Generic;
+  using System.IO;
+  using System.Text;
+  using System.Xml;
+  using System.Xml.Serialization;
+  using TalneDor.HtmlPages;
+
+  /// <summary>
+  /// Reads the practice system's export and fills the order page with it.
+  /// </summary>
+  public static class CalbetiaInput
+  {
+    /// <summary>
+    /// Returns the first row of the export, or null when it holds none.
+    /// </summary>
+    public static VFPDataCupsg LoadFile(string fileName)
+    {
+      var ser = new XmlSerializer(typeof(VFPData));
+      VFPData data;
+      using (var fs = File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.Read))
+      using (var reader = new StreamReader(fs, Encoding.UTF8))
+      {
+        data = (VFPData)ser.Deserialize(reader);
+      }
+      if (data.Items == null || data.Items.Length == 0)
+        return null;
+      return data.Items[0];
+    }
+
+    /// <summary>
+    /// Puts each column's value into the page's field of the same name and returns the messages
+    /// of the fields that could not be filled. No data or no page yet fills nothing.
+    /// </summary>
+    public static List<string> ApplyCalbetiaData(VFPDataCupsg data, HtmlPage page)
+    {
+      List<string> messages = new List<string>();
+      if (data == null || page == null || data.Columns == null)
+        return messages;
+      foreach (XmlElement column in data.Columns)
+      {
+        string message = page.TryApplyValue(column.LocalName, column.InnerText);
+        if (message != null)
+          messages.Add(message);
+      }
+      return messages;
+    }
+  }
+}
