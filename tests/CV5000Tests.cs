@@ -48,7 +48,7 @@ namespace Enterprise.Tests
                 // Xvfb picks a free display itself. Send is at (8,560) and 100x28 in the window;
                 // the click lands on its middle.
                 File.WriteAllText(Path.Combine(dir, "run.sh"),
-                    "Xvfb -displayfd 9 -nolisten tcp 9>display 2>/dev/null & X=$!\n" +
+                    "exec >run.log 2>&1\nXvfb -displayfd 9 -nolisten tcp 9>display & X=$!\n" +
                     "for i in $(seq 100); do [ -s display ] && break; sleep 0.1; done\nexport DISPLAY=:$(cat display)\n" +
                     "LD_PRELOAD='" + shim + "' mono '" + TestSupport.Exe("002_CV5000", "CV5000.exe") +
                     "' ComPort=" + port + " & P=$!\n" +
@@ -71,7 +71,7 @@ namespace Enterprise.Tests
                 TestSupport.Kill(socat);
             }
             var bytes = File.Exists(received) ? File.ReadAllText(received, Encoding.ASCII) : "";
-            Assert.Equal(sent ? Sent : "", bytes);
+            Assert.True((sent ? Sent : "") == bytes, File.ReadAllText(Path.Combine(dir, "run.log")) + "received: " + bytes);
         }
 
         static BaseByteValue Make(string kind)

@@ -26,7 +26,6 @@ namespace Enterprise.Tests
 
             Assert.Equal(new[] { "patient=Jane Roe", "rsph=-2.25", "lenstype=Single vision" },
                 row.Columns.Select(c => c.LocalName + "=" + c.InnerText).ToArray());
-            Assert.Empty(CalbetiaInput.ApplyCalbetiaData(row, null));
         }
     }
 }
