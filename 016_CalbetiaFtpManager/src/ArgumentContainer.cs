@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Diagnostics;
-using VeldaRo;
+using Calbetia.WindowsLibrary;
 
 namespace Calbetia.FtpManager
 {

@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using System.Net;
-using VeldaRo;
+using Calbetia.WindowsLibrary;
 
 namespace Calbetia.FtpManager
 {

@@ -125,7 +125,7 @@ namespace Calbetia.ComMessenger.Services
                 }
 
                 var outputService2 = new Calbetia.WindowsLibrary.CalbetiaFileOutputService(fileName, finishedFileName);
-                outputService2.PublishSuccess(content);
+                outputService2.PublishFailure(content);
             }
             catch (Exception ex)
             {

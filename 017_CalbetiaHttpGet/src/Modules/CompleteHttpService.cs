@@ -139,7 +139,7 @@ namespace Calbetia.HttpGet.Modules {
             long currentPosition = content.Position;
             
             foreach (IOutputService outputService in outputServices) {
-                outputService.PublishSuccess(content);
+                outputService.PublishFailure(content);
                 content.Seek(currentPosition, SeekOrigin.Begin);
             }
         }
@@ -185,7 +185,7 @@ namespace Calbetia.HttpGet.Modules {
         }
 
         void IOutputService.PublishSuccess(Stream content) {
-            this.PublishFailure(content);
+            this.PublishSuccess(content);
         }
 
         /// <summary>
