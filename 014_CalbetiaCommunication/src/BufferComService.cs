@@ -152,6 +152,7 @@ namespace Calbetia.Communication
 
         public virtual void Write(byte[] buffer, int offset, int count)
         {
+            WrittenBytes.Write(buffer, offset, count);
         }
 
         #endregion
