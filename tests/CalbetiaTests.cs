@@ -62,7 +62,7 @@ namespace Enterprise.Tests
         public void AnOperationEndsAtEotAtTheNextSohOrOnTimeout()
         {
             var buffer = new BufferComService();
-            using (var service = new AsciiOperationService(new AsciiMessageService(buffer), 500))
+            using (var service = new AsciiOperationService(new AsciiMessageService(buffer), 1500))
             {
                 var received = Listen(service);
                 buffer.Open();
@@ -125,7 +125,6 @@ namespace Enterprise.Tests
                 .Where(v => v[0] == "DISPLAY" || v[0] == "XAUTHORITY")
                 .ToDictionary(v => v[0], v => v[1]);
         }
-
     }
 
     /// <summary>013: the Replay button, driven as a user does, and its output service.</summary>
@@ -174,7 +173,7 @@ namespace Enterprise.Tests
                 && XWindows.Xdo(display, "search --sync --onlyvisible --name \"^File name:$\" sleep 0.5 type --delay 20 \"" + capture + "\"")
                 && XWindows.Xdo(display, "key Return");
             bool ended = clicked && TestSupport.WaitForFile(end, 30000);
-            try { Process.GetProcessById(pid).Kill(); } catch (ArgumentException) { }
+            try { Process.GetProcessById(pid).Kill(); } catch { }
             var result = await run;
 
             Assert.True(ended, result.Output);
@@ -251,7 +250,7 @@ namespace Enterprise.Tests
             bool listed = XWindows.Xdo(display, "search --sync --name \"Missing or invalid argument: file\"")
                 && XWindows.Xdo(display, "search --sync --name \"Missing or invalid argument: uri\"");
             bool open = !run.IsCompleted;
-            try { Process.GetProcessById(pid).Kill(); } catch (ArgumentException) { }
+            try { Process.GetProcessById(pid).Kill(); } catch { }
             var result = await run;
 
             Assert.True(listed && open, result.Output);
