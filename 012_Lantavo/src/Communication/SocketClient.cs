@@ -86,17 +86,20 @@ namespace Lantavo.Communication
 
         private void ProcessRead(SocketAsyncEventArgs e)
         {
+            // A handler may start the next read on e, so the result is taken before they run.
+            var socketError = e.SocketError;
+            var bytesTransferred = e.BytesTransferred;
             try
             {
                 RaiseReadCompleted(e);
             }
             finally
             {
-                if (e.SocketError != SocketError.Success)
+                if (socketError != SocketError.Success)
                 {
                     Close();
                 }
-                else if (e.BytesTransferred == 0)
+                else if (bytesTransferred == 0)
                 {
                     Socket.Close();
                     Socket.Dispose();

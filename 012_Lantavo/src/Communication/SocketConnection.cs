@@ -48,6 +48,9 @@ namespace Lantavo.Communication
 
         private void ProcessRead(SocketAsyncEventArgs e)
         {
+            // A handler may start the next read on e, so the result is taken before they run.
+            var socketError = e.SocketError;
+            var bytesTransferred = e.BytesTransferred;
             try
             {
                 RaiseReadCompleted(e);
@@ -56,11 +59,11 @@ namespace Lantavo.Communication
             {
                 // Cleanup runs after the event handlers even if a handler throws, so a failed or
                 // ended read always releases the socket.
-                if (e.SocketError != SocketError.Success)
+                if (socketError != SocketError.Success)
                 {
                     Close();
                 }
-                else if (e.BytesTransferred == 0)
+                else if (bytesTransferred == 0)
                 {
                     Socket.Close();
                     Socket.Dispose();

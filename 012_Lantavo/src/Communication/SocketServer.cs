@@ -162,6 +162,8 @@ namespace Lantavo.Communication
 
             // create connection with the accepted socket and the readWriteEvent
             var connection = new SocketConnection(this, e.AcceptSocket, readWriteEventArgs);
+            lock (this.connections)
+                Connections.Add(connection);
             RaiseSocketConnected(connection);
 
             // done, start new listen
