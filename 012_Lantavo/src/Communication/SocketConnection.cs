@@ -41,7 +41,7 @@ namespace Lantavo.Communication
                 ProcessRead(ReadEventArgs);
         }
 
-        private void readEventArgs_Completed(object sender, SocketAsyncEventArgs e)
+        internal void readEventArgs_Completed(object sender, SocketAsyncEventArgs e)
         {
             ProcessRead(e);
         }

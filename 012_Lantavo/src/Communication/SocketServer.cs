@@ -135,8 +135,10 @@ namespace Lantavo.Communication
             }
             catch (Exception)
             {
-                // When AcceptAsync throws, for example after the listen socket is closed,
-                // ProcessAccept receives the argument unchanged.
+                // When AcceptAsync throws, for example after the listen socket is closed, the
+                // argument still holds the last accept's Success, so it is marked as aborted for
+                // ProcessAccept to report the stop.
+                acceptEventArg.SocketError = SocketError.OperationAborted;
                 ProcessAccept(acceptEventArg);
             }
         }
@@ -217,9 +219,10 @@ namespace Lantavo.Communication
                 var readWriteEventArgs = socketConnection.readEventArgs;
                 if (readWriteEventArgs != null)
                 {
-                    // The token is cleared so the pooled argument keeps no reference to the closed
-                    // connection.
+                    // The token and the handler are cleared so the pooled argument keeps no reference
+                    // to the closed connection.
                     readWriteEventArgs.UserToken = null;
+                    readWriteEventArgs.Completed -= socketConnection.readEventArgs_Completed;
                     socketConnection.readEventArgs = null;
                     this.socketPool.Push(readWriteEventArgs);
                 }
