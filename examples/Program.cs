@@ -1,14 +1,22 @@
+using System;
+
 namespace Examples
 {
-    /// <summary>Runs the example named by the first argument.</summary>
+    /// <summary>One short example per library, chosen by the first argument.</summary>
     public static class Program
     {
-        public static void Main(string[] args)
+        public static int Main(string[] args)
         {
-            switch (args[0])
+            switch (args.Length > 0 ? args[0] : "")
             {
+                case "lantavo": LantavoExample.Run(args); break;
+                case "mivavia": MivaViaExample.Run(args); break;
                 case "provision": ProvisionExample.Run(args); break;
+                default:
+                    Console.Error.WriteLine("usage: Examples.exe lantavo|mivavia|provision [arguments]");
+                    return 1;
             }
+            return 0;
         }
     }
 }

@@ -135,8 +135,10 @@ namespace Lantavo.Communication
             }
             catch (Exception)
             {
-                // When AcceptAsync throws, for example after the listen socket is closed,
-                // ProcessAccept receives the argument unchanged.
+                // When AcceptAsync throws, for example after the listen socket is closed, the
+                // argument still holds the last accept's Success, so it is marked as aborted for
+                // ProcessAccept to report the stop.
+                acceptEventArg.SocketError = SocketError.OperationAborted;
                 ProcessAccept(acceptEventArg);
             }
         }
@@ -162,6 +164,8 @@ namespace Lantavo.Communication
 
             // create connection with the accepted socket and the readWriteEvent
             var connection = new SocketConnection(this, e.AcceptSocket, readWriteEventArgs);
+            lock (this.connections)
+                Connections.Add(connection);
             RaiseSocketConnected(connection);
 
             // done, start new listen
@@ -215,9 +219,10 @@ namespace Lantavo.Communication
                 var readWriteEventArgs = socketConnection.readEventArgs;
                 if (readWriteEventArgs != null)
                 {
-                    // The token is cleared so the pooled argument keeps no reference to the closed
-                    // connection.
+                    // The token and the handler are cleared so the pooled argument keeps no reference
+                    // to the closed connection.
                     readWriteEventArgs.UserToken = null;
+                    readWriteEventArgs.Completed -= socketConnection.readEventArgs_Completed;
                     socketConnection.readEventArgs = null;
                     this.socketPool.Push(readWriteEventArgs);
                 }
