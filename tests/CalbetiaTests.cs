@@ -68,9 +68,7 @@ namespace Enterprise.Tests
                 buffer.Open();
 
                 Push(buffer, "\u0001LM\r\nSPH\r\n", "\u0004", "\n", "\u0001A\r", "\u0001B\r", "\u0004", "X\r");
-                var sw = Stopwatch.StartNew();
-                while (sw.ElapsedMilliseconds < 10000 && !received.ToArray().Any(m => m.StartsWith("error:")))
-                    Thread.Sleep(50);
+                TestSupport.WaitFor(() => received.ToArray().Any(m => m.StartsWith("error:")), 10000);
 
                 lock (received)
                     Assert.Equal(new[] { "\u0001LM\r\nSPH\r\n", "\u0001A\r", "\u0001B\r", "error:X\r" }, received);

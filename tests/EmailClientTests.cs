@@ -94,9 +94,7 @@ namespace Enterprise.Tests
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
             using (var p = Process.Start(psi))
             {
-                var sw = Stopwatch.StartNew();
-                while (sw.ElapsedMilliseconds < 60000 && (!File.Exists(end) || new FileInfo(end).Length == 0))
-                    System.Threading.Thread.Sleep(200);
+                TestSupport.WaitFor(() => File.Exists(end) && new FileInfo(end).Length > 0, 60000);
                 TestSupport.Kill(p);
             }
 

@@ -32,11 +32,11 @@ namespace Enterprise.Tests
             try
             {
                 // Locked: the loop keeps its schedule but starts nothing.
-                Assert.True(WaitFor(() => File.Exists(log) && Lines(log, "start work at") >= 3, 25000), "the scheduler did not loop");
+                Assert.True(TestSupport.WaitFor(() => File.Exists(log) && Lines(log, "start work at") >= 3, 25000), "the scheduler did not loop");
                 Assert.False(File.Exists(ran));
 
                 File.Delete(lockFile);
-                Assert.True(WaitFor(() => File.Exists(ran), 15000), "the listed program did not run");
+                Assert.True(TestSupport.WaitFor(() => File.Exists(ran), 15000), "the listed program did not run");
             }
             finally
             {
@@ -49,18 +49,6 @@ namespace Enterprise.Tests
         {
             using (var stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 return new StreamReader(stream).ReadToEnd().Split('\n').Count(l => l.StartsWith(text));
-        }
-
-        static bool WaitFor(System.Func<bool> condition, int timeoutMs)
-        {
-            var sw = Stopwatch.StartNew();
-            while (sw.ElapsedMilliseconds < timeoutMs)
-            {
-                if (condition())
-                    return true;
-                Thread.Sleep(200);
-            }
-            return condition();
         }
     }
 }

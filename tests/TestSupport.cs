@@ -92,17 +92,23 @@ namespace Enterprise.Tests
             try { p.Kill(); } catch { }
         }
 
-        /// <summary>Waits until the file exists, or the timeout passes.</summary>
-        public static bool WaitForFile(string path, int timeoutMs)
+        /// <summary>Waits until the condition holds, or the timeout passes; the last check decides.</summary>
+        public static bool WaitFor(Func<bool> condition, int timeoutMs)
         {
             var sw = Stopwatch.StartNew();
             while (sw.ElapsedMilliseconds < timeoutMs)
             {
-                if (File.Exists(path))
+                if (condition())
                     return true;
                 System.Threading.Thread.Sleep(200);
             }
-            return File.Exists(path);
+            return condition();
+        }
+
+        /// <summary>Waits until the file exists, or the timeout passes.</summary>
+        public static bool WaitForFile(string path, int timeoutMs)
+        {
+            return WaitFor(() => File.Exists(path), timeoutMs);
         }
     }
 }
