@@ -11,16 +11,8 @@ namespace Enterprise.Tests
         [Fact]
         public void RunsTheListedProgramOnlyWhileNoLockFileExists()
         {
-            var dir = TestSupport.NewFolder("scheduler");
-            File.Copy(TestSupport.Exe("008_OrderScheduler", "OrderScheduler.exe"), Path.Combine(dir, "OrderScheduler.exe"));
-            var program = Path.Combine(dir, "tiny.sh");
-            File.WriteAllText(program, "#!/bin/sh\necho run >> ran.txt\n");
-            Process.Start("chmod", "+x " + program).WaitForExit();
             // 0.0003 hours: a run about every second.
-            File.WriteAllText(Path.Combine(dir, "OrderScheduler.exe.config"),
-                "<?xml version=\"1.0\"?><configuration><appSettings>" +
-                "<add key=\"TimeSpan\" value=\"0.0003\" /><add key=\"isdebug\" value=\"true\" />" +
-                "<add key=\"prgs\" value=\"" + program + "\" /></appSettings></configuration>");
+            var dir = Folder("scheduler", "0.0003");
             var lockFile = Path.Combine(dir, "VisionProcessLock.txt");
             File.WriteAllText(lockFile, "");
             var log = Path.Combine(dir, "log", "CalbetiaSchedulerLog.txt");
@@ -43,6 +35,48 @@ namespace Enterprise.Tests
                 Process.Start("pkill", "-f " + Path.Combine(dir, "OrderScheduler.exe")).WaitForExit();
                 scheduler.Join();
             }
+        }
+
+        /// <summary>Exit on the tray menu ends the program, and no run starts before it ends.</summary>
+        [Fact]
+        public void ExitFromTheTrayMenuEndsTheProgramWithoutARun()
+        {
+            var dir = Folder("scheduler-exit", "1");
+            var exe = Path.Combine(dir, "OrderScheduler.exe");
+            // Mono docks the icon only in a tray that is already there: trayer, at the screen's top left.
+            File.WriteAllText(Path.Combine(dir, "start.sh"), "trayer --edge top --align left --widthtype pixel --width 200 " +
+                "--heighttype pixel --height 32 & sleep 1\nMONO_IOMAP=all mono " + exe + "\nkill $!\n");
+            var scheduler = Process.Start(new ProcessStartInfo("xvfb-run", "-a sh start.sh") { WorkingDirectory = dir, UseShellExecute = false });
+            try
+            {
+                var display = XWindows.DisplayOf(XWindows.FindProgram(exe));
+                // As a user would, a while after the start, when the loop waits for its first run.
+                Thread.Sleep(4000);
+                // Right-click the icon, then click Exit, the menu's last item; again until the icon is docked.
+                Assert.True(TestSupport.WaitFor(() => XWindows.Xdo(display, "mousemove 14 16 click 3 sleep 1 mousemove 60 58 click 1")
+                    | scheduler.WaitForExit(2000), 30000), "Exit did not end the program");
+                Assert.False(File.Exists(Path.Combine(dir, "ran.txt")));
+            }
+            finally
+            {
+                Process.Start("pkill", "-f " + exe).WaitForExit();
+                scheduler.WaitForExit(10000);
+            }
+        }
+
+        /// <summary>A folder with the program, its config (TimeSpan in hours) and a listed program that writes ran.txt.</summary>
+        static string Folder(string name, string hours)
+        {
+            var dir = TestSupport.NewFolder(name);
+            File.Copy(TestSupport.Exe("008_OrderScheduler", "OrderScheduler.exe"), Path.Combine(dir, "OrderScheduler.exe"));
+            var program = Path.Combine(dir, "tiny.sh");
+            File.WriteAllText(program, "#!/bin/sh\necho run >> ran.txt\n");
+            Process.Start("chmod", "+x " + program).WaitForExit();
+            File.WriteAllText(Path.Combine(dir, "OrderScheduler.exe.config"),
+                "<?xml version=\"1.0\"?><configuration><appSettings>" +
+                "<add key=\"TimeSpan\" value=\"" + hours + "\" /><add key=\"isdebug\" value=\"true\" />" +
+                "<add key=\"prgs\" value=\"" + program + "\" /></appSettings></configuration>");
+            return dir;
         }
 
         static int Lines(string path, string text)

@@ -16,8 +16,6 @@ namespace OrderScheduler
         public ContextMenuStrip menu =
         new ContextMenuStrip();
 
-        private OrderClass myStart;
-
         public ContextMenuStrip Create()
         {
             var itemAbout = new ToolStripMenuItem();
@@ -34,7 +32,7 @@ namespace OrderScheduler
             menu.Items.Add(itemExit);
             // Starting here ties the scheduler's life to the menu; Create must run once only or a
             // second loop starts.
-            myStart = new OrderClass();
+            OrderClass myStart = new OrderClass();
             myStart.Start();
 
             return menu;
@@ -74,8 +72,9 @@ namespace OrderScheduler
 
         private void Exit_Click(object sender, EventArgs e)
         {
-            // Stops the scheduler started in Create.
-            myStart.Stop();
+            // This is a new instance, not the one started in Create.
+            OrderClass myStop = new OrderClass();
+            myStop.Stop();
             // Ends the message loop so Main returns and disposes the tray icon.
             Application.Exit();
         }
