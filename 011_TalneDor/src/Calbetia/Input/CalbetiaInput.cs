@@ -2,7 +2,6 @@ namespace TalneDor.Calbetia.Input
 {
   using System.Collections.Generic;
   using System.IO;
-  using System.Text;
   using System.Xml;
   using System.Xml.Serialization;
   using TalneDor.HtmlPages;
@@ -19,10 +18,10 @@ namespace TalneDor.Calbetia.Input
     {
       var ser = new XmlSerializer(typeof(VFPData));
       VFPData data;
+      // The stream itself, so that the encoding the XML declaration names is used.
       using (var fs = File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.Read))
-      using (var reader = new StreamReader(fs, Encoding.UTF8))
       {
-        data = (VFPData)ser.Deserialize(reader);
+        data = (VFPData)ser.Deserialize(fs);
       }
       if (data.Items == null || data.Items.Length == 0)
         return null;
