@@ -178,15 +178,14 @@ namespace Enterprise.Tests
         public void RalvaZoSubmitsTheOrderAndWritesSuccess()
         {
             var dir = TestSupport.NewFolder("ralvazo-order");
-            File.WriteAllText(Path.Combine(dir, "order.json"), "{\"reference\":\"JOB7\",\n\"items\":[{\"sku\":\"FR-100\",\"qty\":2}]}");
+            File.WriteAllText(Path.Combine(dir, "order.json"), "{\"reference\":\"JOB7\",\n\"items\":[{\"sku\":\"FR-100\",\"qty\":2},{\"sku\":\"FR-200\",\"qty\":1}]}");
 
             var output = Run(RalvaZo, "Order order.json result.out", dir);
 
             var lines = File.ReadAllLines(Path.Combine(dir, "result.out"));
-            Assert.True(lines[0] == "SUCCESS", output + string.Join("\n", lines));
-            var reply = string.Join(" ", lines);
-            Assert.Contains("order_id: 1", reply);
-            Assert.Contains("reference: JOB7", reply);
+            Assert.True(lines.Length == 2 && lines[0] == "SUCCESS", output + string.Join("\n", lines));
+            Assert.Contains("order_id: 1", lines[1]);
+            Assert.Contains("reference: JOB7", lines[1]);
             Assert.True(File.Exists(Path.Combine(dir, "result.out.end")));
         }
 

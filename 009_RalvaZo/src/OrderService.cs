@@ -75,7 +75,7 @@ namespace RalvaZo
                     string json = result.ToString();
                     // Flattens the pretty-printed JSON into one line and strips brackets, so the
                     // result file holds exactly two lines: status, then the response.
-                    json = json.Replace("\r\n", "").Replace("\r\n", "").Replace("[", "").Replace("]", "").Trim();
+                    json = json.Replace("\r\n", "").Replace(System.Environment.NewLine, "").Replace("[", "").Replace("]", "").Trim();
                     json = json.Replace("\"", "").Replace("\"", "");
                     string[] linesSuccess = {"SUCCESS", json};
                     File.WriteAllLines(outputFile, linesSuccess);
