@@ -89,8 +89,6 @@ namespace XeroApi
         public Organisation Organisation { get { return Load().Organisation; } }
         public IQueryable<Account> Accounts { get { return Load().Accounts.AsQueryable(); } }
         public IQueryable<TrackingCategory> TrackingCategories { get { return Load().TrackingCategories.AsQueryable(); } }
-        public IQueryable<Contact> Contacts { get { return Load().Contacts.AsQueryable(); } }
-        public IQueryable<Invoice> Invoices { get { return Load().Invoices.AsQueryable(); } }
         public IQueryable<CreditNote> CreditNotes { get { return Load().CreditNotes.AsQueryable(); } }
         public IQueryable<Payment> Payments { get { return Load().Payments.AsQueryable(); } }
 

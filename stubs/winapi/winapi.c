@@ -1,8 +1,8 @@
 /*
  * Stand-in for the Windows API calls of 004_VeltenorTrace, which Mono does not have:
- * kernel32 GetPrivateProfileString / WritePrivateProfileString (Veltenor.Ini.IniFile) read and
- * write the INI file for real; user32 FindWindow, SendMessage, EnumWindows and GetWindowText
- * (EvtaFenr) find no window. VeltenorTrace.exe.config maps both DLLs to libwinapi.so.
+ * kernel32 GetPrivateProfileString (Veltenor.Ini.IniFile) reads the INI file for real; user32
+ * SendMessage, EnumWindows and GetWindowText (EvtaFenr) find no window.
+ * VeltenorTrace.exe.config maps both DLLs to libwinapi.so.
  * Build: gcc -shared -fPIC -o libwinapi.so winapi.c
  */
 #include <stdio.h>
@@ -85,66 +85,6 @@ int GetPrivateProfileString(const char *section, const char *key, const char *de
     if (f)
         fclose(f);
     return size > 0 ? (int)strlen(ret) : 0;
-}
-
-long WritePrivateProfileString(const char *section, const char *key, const char *val,
-                               const char *file)
-{
-    char line[4096], copy[4096], *name, *value;
-    char *path = unix_path(file), *tmp = malloc(strlen(path) + 5);
-    FILE *in = fopen(path, "r"), *out;
-    int in_section = 0, done = 0, ended = 1;
-    sprintf(tmp, "%s.tmp", path);
-    if (!(out = fopen(tmp, "w")))
-    {
-        if (in)
-            fclose(in);
-        free(path);
-        free(tmp);
-        return 0;
-    }
-    while (in && fgets(line, sizeof line, in))
-    {
-        strcpy(copy, line);
-        if ((name = section_of(copy)))
-        {
-            if (in_section && !done)
-            {
-                fprintf(out, "%s=%s\n", key, val);
-                done = 1;
-            }
-            in_section = strcasecmp(name, section) == 0;
-        }
-        else if (in_section && !done && (strcpy(copy, line), name = key_of(copy, &value)) &&
-                 strcasecmp(name, key) == 0)
-        {
-            fprintf(out, "%s=%s\n", key, val);
-            done = 1;
-            continue;
-        }
-        fputs(line, out);
-        ended = line[strlen(line) - 1] == '\n';
-    }
-    if (!done)
-    {
-        if (!ended)
-            fputc('\n', out);
-        if (!in_section)
-            fprintf(out, "[%s]\n", section);
-        fprintf(out, "%s=%s\n", key, val);
-    }
-    if (in)
-        fclose(in);
-    fclose(out);
-    done = rename(tmp, path) == 0;
-    free(path);
-    free(tmp);
-    return done;
-}
-
-int FindWindow(const char *class_name, const char *window_name)
-{
-    return 0;
 }
 
 int SendMessage(int hwnd, unsigned int msg, int wparam, int lparam)
