@@ -16,6 +16,8 @@ namespace Examples
                     Console.Error.WriteLine("usage: Examples.exe lantavo|mivavia|provision [arguments]");
                     return 1;
             }
+            // Mono's shutdown can wait out a parked thread-pool thread's timeout after socket work.
+            Environment.Exit(0);
             return 0;
         }
     }
