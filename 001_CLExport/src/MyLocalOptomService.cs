@@ -167,7 +167,7 @@ namespace CLExport
             request.Headers.Add("X-NC-PMS", "TORBERO");
 
             // The patient file text is posted unchanged as the JSON body.
-            var data = Encoding.ASCII.GetBytes(postData);
+            var data = Encoding.UTF8.GetBytes(postData);
             httpRequest.ContentLength = data.Length;
             Stream stream = httpRequest.GetRequestStream();
             stream.Write(data, 0, data.Length);
@@ -203,7 +203,7 @@ namespace CLExport
             request.Headers.Add("X-NC-Version", "1");
             request.Headers.Add("X-NC-PMS", "TORBERO");
 
-            var data = Encoding.ASCII.GetBytes(postData);
+            var data = Encoding.UTF8.GetBytes(postData);
             httpRequest.ContentLength = data.Length;
             Stream stream = httpRequest.GetRequestStream();
             stream.Write(data, 0, data.Length);
