@@ -360,6 +360,7 @@ namespace CV5000.BaseClasses
     {
       // This is a substring match on any segment. The tag "Customer.Name" refreshes when
       // "Customer", "Name" or "FirstName" changes.
+      if (String.IsNullOrEmpty(propertyName)) return true;
       for (int index = 0; index < bindingPaths.Length; index++)
       {
         if (propertyName.Contains(bindingPaths[index]))
