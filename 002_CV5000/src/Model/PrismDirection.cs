@@ -119,7 +119,7 @@ namespace CV5000.Model
                     this.Direction = s;
 
 
-                    string[] removes = value.Split(new string[] { s }, StringSplitOptions.RemoveEmptyEntries);
+                    string[] removes = value.Split(new string[] { s, s.ToLower() }, StringSplitOptions.RemoveEmptyEntries);
                     string numbers = string.Concat(removes);
                     this.Value = numbers;
                     return;
