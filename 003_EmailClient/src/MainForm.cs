@@ -379,6 +379,7 @@ namespace EmailClient
                     ArrayList rscLinkedRscs = new ArrayList();
                     LinkedResource rscLinkedPicture = null;
                     int i = 1;
+                    string htmlBody = body;
 
                     MatchCollection collMatchHTMLsrcURLs = regMatchHTMLimgPath.Matches(body);
                     foreach (Match matchHTMLMatch in collMatchHTMLsrcURLs)
@@ -395,7 +396,7 @@ namespace EmailClient
                             // "cid:Pic1" and is read from the temp folder plus "logo.jpg". A
                             // missing file throws, and the whole send fails. Every resource is
                             // declared as JPEG whatever the file type.
-                            body = body.Replace(matchHTMLMatch.Groups[1].Value, "cid:Pic" + i.ToString());
+                            htmlBody = htmlBody.Replace(matchHTMLMatch.Groups[1].Value, "cid:Pic" + i.ToString());
                             rscLinkedPicture = new LinkedResource(Path.GetTempPath() + matchHTMLMatch.Groups[1].Value, "image/jpeg");
                             rscLinkedPicture.ContentId = "Pic" + i.ToString();
                             rscLinkedPicture.TransferEncoding = TransferEncoding.Base64;
@@ -406,7 +407,7 @@ namespace EmailClient
                     }
                     // The HTML view is the only content, which is why message.Body was cleared.
                     AlternateView bodyHTML =
-                        AlternateView.CreateAlternateViewFromString(body, null, MediaTypeNames.Text.Html);
+                        AlternateView.CreateAlternateViewFromString(htmlBody, null, MediaTypeNames.Text.Html);
 
                     bodyHTML.TransferEncoding = TransferEncoding.QuotedPrintable;
 
