@@ -611,22 +611,22 @@ namespace Veltenor.Trace
                         case EvtaFenrs.eTess: rdoETess.Checked = true; break;
                     }
 
-                    // A null field throws on Trim, and the empty catch below ends the load
-                    // quietly. Fields after it keep their designer values.
-                    txtTracerConfigFile.Text = settings.TracerConfigFile.Trim();
+                    // A null field loads as empty text. The empty catch below ends the load
+                    // quietly on any other error, and fields after it keep their designer values.
+                    txtTracerConfigFile.Text = (settings.TracerConfigFile ?? "").Trim();
                     chkDailyCalCheck.Checked = settings.CheckRequired;
                     // Setting these two boxes fires their TextChanged handlers. So loading also
                     // sets the Run button's state and the last check label.
-                    txtCheckPath.Text = settings.CheckPath.Trim();
-                    txtCheckProgram.Text = settings.CheckProgram.Trim();
-                    txtTracePath.Text = settings.TracePath.Trim();
-                    txtTraceProgram.Text = settings.TraceProgram.Trim();
+                    txtCheckPath.Text = (settings.CheckPath ?? "").Trim();
+                    txtCheckProgram.Text = (settings.CheckProgram ?? "").Trim();
+                    txtTracePath.Text = (settings.TracePath ?? "").Trim();
+                    txtTraceProgram.Text = (settings.TraceProgram ?? "").Trim();
                     // An empty format falls back to the first list item.
                     if (!string.IsNullOrEmpty(settings.TraceFormat))
                         cboTraceFormat.Text = settings.TraceFormat;
                     else cboTraceFormat.SelectedIndex = 0;
 
-                    txtTraceLibPath.Text = settings.TraceLibPath.Trim();
+                    txtTraceLibPath.Text = (settings.TraceLibPath ?? "").Trim();
                 }
                 catch (Exception)
                 {
