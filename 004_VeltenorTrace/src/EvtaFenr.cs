@@ -116,9 +116,9 @@ namespace Veltenor.Trace
                         File.Move(sTraceFile, sTraceFile + ".bak");
                     }
                     string format = Path.GetExtension(sTraceFile).Replace(".", "").ToUpper();
-                    // Strips the extension, then removes every remaining dot. A name like
-                    // "a.b.oma" becomes "ab", and the same applies to dots in folder names.
-                    string filename = Path.ChangeExtension(sTraceFile, "").Replace(".","");
+                    // Strips the extension, then removes every remaining dot from the file name. A
+                    // name like "a.b.oma" becomes "ab"; folder names are kept as they are.
+                    string filename = Path.Combine(Path.GetDirectoryName(sTraceFile), Path.GetFileNameWithoutExtension(sTraceFile).Replace(".",""));
                     // Arguments: quoted config file, quoted base name, and the upper-case format.
                     string strTracerParameters = "\"" + traceSettings.TracerConfigFile + "\" \"" + filename + "\" " +
                         format;
@@ -166,6 +166,7 @@ namespace Veltenor.Trace
         {
             bool bStarted = false;
             Int32 hWnd = 0;
+            bAbortTrace = false;
             try
             {
                 ProcessStartInfo startinfo = new ProcessStartInfo();
