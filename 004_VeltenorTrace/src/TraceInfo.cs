@@ -121,7 +121,7 @@ namespace Veltenor.Trace
             {
                 bLeftEye = true;
                 // When both eyes exist NumTracePoints still counts the right trace, so the left
-                // loop assumes both traces have the same point count.
+                // loop counts the points of the left trace itself.
                 GetLeftEyeDimensions();
             }
 
@@ -230,7 +230,7 @@ namespace Veltenor.Trace
             decimal decTmpDepthPos = 0;
             decimal decTmpDepthNeg = 0;
 
-            for (int i = 0; i < NumTracePoints; i++)
+            for (int i = 0; i < decLTracePoints.Length / (traceFileType == TraceFileTypes.mo1 ? 3 : 2); i++)
             {
                 if (decLTracePoints[i, 0] > decTmpWidthPos)
                     decTmpWidthPos = decLTracePoints[i, 0];
@@ -266,6 +266,8 @@ namespace Veltenor.Trace
             {
                 decNewTrace[i, 0] = -decTrace[i, 0];
                 decNewTrace[i, 1] = decTrace[i, 1];
+                if (traceType == TraceFileTypes.mo1)
+                    decNewTrace[i, 2] = decTrace[i, 2];
             }
             return decNewTrace;
         }
