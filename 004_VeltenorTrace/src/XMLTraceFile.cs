@@ -204,8 +204,8 @@ namespace Veltenor.Trace
             int i = iIndex;
             int iPos = -1;
 
-            // Returns -1 if the string is absent; a match in the last possible position is missed.
-            while (i < bytTraceFileData.Length - sStr.Length)
+            // Returns -1 if the string is absent.
+            while (i <= bytTraceFileData.Length - sStr.Length)
             {
                 byte[] bytTmp = ExtractFromBuffer(bytTraceFileData, i, sStr.Length);
                 string sTmp = Encoding.ASCII.GetString(bytTmp);
