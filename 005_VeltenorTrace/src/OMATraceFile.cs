@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.IO;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Veltenor.Trace
@@ -57,7 +58,7 @@ namespace Veltenor.Trace
                     iMinDblEnd = TraceDataLocate("\n", iMinDblPos);
                     bytTemp = ExtractFromBuffer(bytTraceFileData, iMinDblPos, iMinDblEnd - iMinDblPos);
                     sTemp = Encoding.ASCII.GetString(bytTemp).Replace("\r", "");
-                    dclMinDbl = Convert.ToDecimal(sTemp);
+                    dclMinDbl = Convert.ToDecimal(sTemp, CultureInfo.InvariantCulture);
                 }
             }
             return dclMinDbl;
@@ -167,9 +168,9 @@ namespace Veltenor.Trace
             byte[] bytTemp;
             string sTemp;
 
-            // The last possible start position is never tested, so a tag ending exactly at the end
-            // of the data is not found.
-            while (iPos < bytTraceFileData.Length - sStr.Length)
+            // Every start position is tested, including one where the tag ends exactly at the end
+            // of the data.
+            while (iPos <= bytTraceFileData.Length - sStr.Length)
             {
                 bytTemp = ExtractFromBuffer(bytTraceFileData, iPos, sStr.Length);
                 sTemp = Encoding.ASCII.GetString(bytTemp);
