@@ -197,7 +197,7 @@ namespace Veltenor.Trace
             decimal decE = new decimal(0);
             decimal decS = new decimal(0);
             decimal decN = new decimal(0);
-            for (int i = 0; i < NumTracePoints; i++)
+            for (int i = 0; i < decLTracePoints.Length / 2; i++)
             {
                 if (decLTracePoints[i, 0] > decW)
                     decW = decLTracePoints[i, 0];
