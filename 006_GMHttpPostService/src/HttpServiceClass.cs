@@ -27,6 +27,10 @@ namespace GMHttpPostService
         {
             WebRequest request = WebRequest.Create(URL);
             request.Method = "POST";
+            if (token != null)
+            {
+                request.Headers.Add(HttpRequestHeader.Authorization, "Bearer " + token);
+            }
             using (var fileStream = File.Open(filePath, FileMode.Open, FileAccess.Read, FileShare.Read))
             {
                 // ContentLength has to be set before GetRequestStream is called. The whole file is
