@@ -39,8 +39,8 @@ namespace PSDDownLoad
             }
             catch (WebException webException)
             {
-                // ProcessAsWebException always throws, so callers get an InvalidOperationException
-                // carrying the server's error body and this rethrow is never reached.
+                // ProcessAsWebException throws when a response arrived, so callers get an InvalidOperationException
+                // carrying the server's error body; otherwise the original web error is rethrown here.
                 ProcessAsWebException(webException);
                 throw;
             }
@@ -49,8 +49,11 @@ namespace PSDDownLoad
         private static void ProcessAsWebException(WebException webException)
         {
             // Response is null when no reply arrived (for example a timeout or DNS failure);
-            // GetResponseStream on it then throws a NullReferenceException that replaces the web
-            // error.
+            // the caller then rethrows the original web error.
+            if (webException.Response == null)
+            {
+                return;
+            }
             using (var response = webException.Response)
             using (var responseStream = response.GetResponseStream())
             using (var errorReader = new StreamReader(responseStream))
