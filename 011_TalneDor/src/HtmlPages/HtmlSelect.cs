@@ -41,7 +41,7 @@ namespace TalneDor.HtmlPages
       {
          if (Text != value)
          {
-           this.Element.OuterText = value;
+           this.Element.InnerText = value;
            RaisePropertyChanged("Text");
          }
       }
