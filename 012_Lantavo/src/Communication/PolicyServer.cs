@@ -86,6 +86,7 @@ namespace Lantavo.Communication
 			}
 			catch (SocketException)
 			{
+				socket.BeginAccept(OnConnection, null);
 				return;
 			}
 			catch (ObjectDisposedException)
@@ -177,6 +178,9 @@ namespace Lantavo.Communication
 				try
 				{
 					client.EndSend(res);
+				}
+				catch (System.Exception)
+				{
 				}
 				finally
 				{
