@@ -76,11 +76,14 @@ namespace Lantavo.Communication
             if (writeEventArgs == null)
                 throw new ArgumentNullException("writeEventArgs");
             // The handler detaches itself on completion; if the send finishes synchronously it
-            // stays attached, so a later reuse of the same args would subscribe it twice.
+            // is detached here, so a later reuse of the same args subscribes it only once.
             writeEventArgs.Completed += this.writeEventArgs_Completed;
             var result = Socket.SendAsync(writeEventArgs);
             if (!result)
+            {
+                writeEventArgs.Completed -= this.writeEventArgs_Completed;
                 ProcessSend(writeEventArgs);
+            }
             return result;
         }
 
