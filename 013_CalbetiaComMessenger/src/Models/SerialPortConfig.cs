@@ -22,8 +22,8 @@ namespace Calbetia.ComMessenger.Models
             this.PortName = "COM1";
             this.BaudRate = 2400;
             this.Parity = Parity.None;
-            this.DataBits = 1;
-            this.StopBits = StopBits.None;            
+            this.DataBits = 8;
+            this.StopBits = StopBits.One;            
         } 
 
         #region General
