@@ -152,6 +152,7 @@ namespace Calbetia.Communication
             {
                 var msg = _buffer.ToArray();
                 _buffer.Clear();
+                this.startTicks = null;
                 messageList.Add(msg);
             }
         }
