@@ -57,6 +57,14 @@ namespace Calbetia.FtpManager
 
                 var webRequestContainer = new FtpWebRequestContainer(request, path);
 
+                // The length is set from the whole file before the request starts, so it matches
+                // the total sent, and a missing or locked file fails here before the server is asked
+                // to store anything.
+                using (FileStream fileStream = new FileStream(path, FileMode.Open, FileAccess.Read))
+                {
+                    request.ContentLength = fileStream.Length;
+                }
+
                 // Clearing the proxy makes the request go straight to the server instead of
                 // through any configured default proxy.
                 request.Proxy = null;
@@ -84,15 +92,12 @@ namespace Calbetia.FtpManager
             {
                 using (Stream requestStream = webRequestContainer.Request.EndGetRequestStream(result))
                 {
-                    // A missing or locked file surfaces here and is published as a failure after
-                    // the request stream is already open.
-                    using (FileStream fileStream = new FileStream(webRequestContainer.Path, FileMode.Open))
+                    // A file that goes missing or becomes locked after the upload started surfaces
+                    // here and is published as a failure after the request stream is already open.
+                    using (FileStream fileStream = new FileStream(webRequestContainer.Path, FileMode.Open, FileAccess.Read))
                     {
                         byte[] buffer = new byte[8192];
                         int bytesRead;
-                        // The length is set from the whole file before any bytes are written, so
-                        // it matches the total sent.
-                        webRequestContainer.Request.ContentLength = fileStream.Length;
 
                         while ((bytesRead = fileStream.Read(buffer, 0, buffer.Length)) > 0)
                         {
