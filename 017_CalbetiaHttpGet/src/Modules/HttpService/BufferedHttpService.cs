@@ -25,7 +25,12 @@ namespace Calbetia.HttpGet.Modules.HttpService {
             AsyncResultContainer container = new AsyncResultContainer(state);
 
             IAsyncResult result = request.BeginGetResponse(
-                callback,
+                ar => {
+                    container.Init(ar, request);
+                    if (callback != null) {
+                        callback(ar);
+                    }
+                },
                 container);
 
             // Runs after BeginGetResponse because the inner result only exists once that call
