@@ -34,9 +34,10 @@ namespace norvevan
             // rows in a failed batch are not retried.
             List<CreditNote> oo = submitCreditNotes(listCreditNote);
             listCreditNote.Clear();
+            // oo is null when submitCreditNotes caught an exception.
+            if (oo == null)
+                return 0;
          
-            // oo is null when submitCreditNotes caught an exception, so this loop would then
-            // throw.
             foreach (CreditNote inv in oo)
             {
                 if (inv.ValidationStatus == ValidationStatus.Error)
