@@ -158,6 +158,7 @@ namespace VisionExportToXero
         {
             int counzero = 0;
             Payment tmpPayment = new Payment();
+        checkAgain:
             switch (checkImportedbefore(accnum, visionInvoice.bankdate, visionInvoice.cash.ToString(), payref))
             {
                     //not submit in Xero
@@ -183,7 +184,7 @@ namespace VisionExportToXero
                     ++counzero;
                     if (counzero < 5)
                     {
-                        goto case 1;
+                        goto checkAgain;
 
                     }
                     break;
