@@ -7,7 +7,7 @@ using WpfNorveVanConfig; using System; using System.Collections.Generic; using S
         public MainWindow() { InitializeComponent(); /// set default xml file
             // The file name has no path, so it resolves against the process working directory.
             // When the file is missing, only a message is shown. In that case Doc and AppSetting
-            // stay null, and pressing Save will throw.
+            // stay null, and pressing Save only shows a message.
             ConfigurationFile = "norvevan.exe.config"; if (!File.Exists(ConfigurationFile)) { System.Windows.MessageBox.Show("Can't find Xero configuration file!", "CALBETIA Vision To XERO Interface"); } else ReadConfigurationFile(); } /// <summary>
         /// Configuration XML file object
         /// </summary>
@@ -50,7 +50,7 @@ using WpfNorveVanConfig; using System; using System.Collections.Generic; using S
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void btnSave_Click(object sender, RoutedEventArgs e) { try { CheckStartDate();
+        private void btnSave_Click(object sender, RoutedEventArgs e) { if (Doc == null || AppSetting == null) { System.Windows.MessageBox.Show("Can't find Xero configuration file!", "CALBETIA Vision To XERO Interface"); return; } try { CheckStartDate();
                 /// Max_Size_RollBackups value save
                 (from item in Doc.Descendants("log4net").Descendants("appender").Elements() where item.Name.ToString().ToUpper() == ConfigXMLElements.Max_Size_RollBackups select item).Single().SetAttributeValue("value", tbxMaxLogFiles.Text);
                 /// Maximum_FileSize  value save
@@ -91,7 +91,7 @@ using WpfNorveVanConfig; using System; using System.Collections.Generic; using S
                 // loaded, not the document, so it reflects the file as it was before this save.
                 if ((from b in AppSetting where b.Key.ToString().ToUpper() == ConfigXMLElements.First_Time_Run select b.Value).ToList().Count == 0) { Doc.Descendants("applicationSettings").Descendants("norvevan.Properties.Settings").LastOrDefault().Add(new System.Xml.Linq.XElement("setting", new System.Xml.Linq.XAttribute("name", "First_Time_Run"), new System.Xml.Linq.XAttribute("serializeAs", "String"), new System.Xml.Linq.XElement("value", true))); }
                 /// Xero_Start_Date update or insert.
-                if ((from b in AppSetting where b.Key.ToString().ToUpper() == ConfigXMLElements.Xero_Start_Date select b.Value).ToList().Count == 0) { Doc.Descendants("applicationSettings").Descendants("norvevan.Properties.Settings").LastOrDefault().Add(new System.Xml.Linq.XElement("setting", new System.Xml.Linq.XAttribute("name", "Xero_Start_Date"), new System.Xml.Linq.XAttribute("serializeAs", "String"), new System.Xml.Linq.XElement("value", lblXeroStartDate.Content))); } else (from item in Doc.Descendants("applicationSettings").Descendants("norvevan.Properties.Settings").Descendants("setting") where item.Attribute("name").Value.ToString().ToUpper() == ConfigXMLElements.Xero_Start_Date select item). Single().SetElementValue("value", lblXeroStartDate.Content); Doc.Save(ConfigurationFile); ReadConfigurationFile(); } catch (Exception) { throw new InvalidOperationException(); } }
+                if ((from b in AppSetting where b.Key.ToString().ToUpper() == ConfigXMLElements.Xero_Start_Date select b.Value).ToList().Count == 0) { Doc.Descendants("applicationSettings").Descendants("norvevan.Properties.Settings").LastOrDefault().Add(new System.Xml.Linq.XElement("setting", new System.Xml.Linq.XAttribute("name", "Xero_Start_Date"), new System.Xml.Linq.XAttribute("serializeAs", "String"), new System.Xml.Linq.XElement("value", lblXeroStartDate.Content))); } else (from item in Doc.Descendants("applicationSettings").Descendants("norvevan.Properties.Settings").Descendants("setting") where item.Attribute("name").Value.ToString().ToUpper() == ConfigXMLElements.Xero_Start_Date select item). Single().SetElementValue("value", lblXeroStartDate.Content); Doc.Save(ConfigurationFile); ReadConfigurationFile(); } catch (OperationCanceledException) { } catch (Exception ex) { System.Windows.MessageBox.Show(ex.Message, "CALBETIA Vision To XERO Interface"); } }
         /// <summary>
         /// exit button is pressed.
         /// </summary>
@@ -107,7 +107,7 @@ using WpfNorveVanConfig; using System; using System.Collections.Generic; using S
         /// Following Xero API use, start date can not be earlier than Xero period starting date, so connect xero 
         /// and read periodlockdate.
         /// </summary>
-        private void CheckStartDate() { string certFile = (from b in AppSetting where b.Key.ToString().ToUpper() == ConfigXMLElements.Pfx_Certificate_File select b.Value).ToList()[0]; if (!File.Exists(certFile)) { System.Windows.MessageBox.Show("No certification file found, please create certifcation file first!"); } else if (String.IsNullOrEmpty(tbxConsumerKey.Text)) { System.Windows.MessageBox.Show("Consumer Key can not be empty."); tbxConsumerKey.Focus(); } else if (String.IsNullOrEmpty(tbxCertPassword.Text)) { System.Windows.MessageBox.Show("Certificate Password can not be empty."); tbxCertPassword.Focus(); } else { try { XeroApi.Repository repo = (new XeroRepository(ConfigurationFile, AppSetting)).Repository;
+        private void CheckStartDate() { string certFile = (from b in AppSetting where b.Key.ToString().ToUpper() == ConfigXMLElements.Pfx_Certificate_File select b.Value).ToList()[0]; if (!File.Exists(certFile)) { System.Windows.MessageBox.Show("No certification file found, please create certifcation file first!"); throw new OperationCanceledException(); } else if (String.IsNullOrEmpty(tbxConsumerKey.Text)) { System.Windows.MessageBox.Show("Consumer Key can not be empty."); tbxConsumerKey.Focus(); throw new OperationCanceledException(); } else if (String.IsNullOrEmpty(tbxCertPassword.Text)) { System.Windows.MessageBox.Show("Certificate Password can not be empty."); tbxCertPassword.Focus(); throw new OperationCanceledException(); } else { try { XeroApi.Repository repo = (new XeroRepository(ConfigurationFile, AppSetting)).Repository;
                         // PeriodLockDate is the last locked day, so one day is added to get the
                         // earliest date that can still be posted. For example, a lock date of
                         // 30/06 gives 01/07. A start date earlier than that is moved up to it, and
