@@ -29,6 +29,9 @@ namespace norvevan
         {
             List<Invoice> oo = submitInvoices(ListInvoice);
             ListInvoice.Clear();
+            // oo is null when submitInvoices caught an exception.
+            if (oo == null)
+                return 0;
 
             foreach (Invoice inv in oo)
             {
