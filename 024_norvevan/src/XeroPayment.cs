@@ -77,6 +77,7 @@ namespace norvevan
 
                         // The lookup runs after the opening-balance rewrite, so duplicates are
                         // matched on the rewritten number, reference and date.
+                    checkAgain:
                         switch(checkImportedbefore(line))
                         {
                             case 0: 
@@ -97,13 +98,13 @@ namespace norvevan
                                 break;
 
                              case 2:
-                                // Service unavailable: the line is only delayed, then logged as
-                                // imported before and dropped, not queued.
+                                // Service unavailable: the check runs again after a delay, at
+                                // most five times in all.
                                 System.Threading.Thread.Sleep(intervalAPICall); // API unavailable, wait before the next call
                                 cnt++;
                                 if (cnt < 5)
                                 {
-                                    goto case 1;
+                                    goto checkAgain;
                                 }
                                  
                                 break;
