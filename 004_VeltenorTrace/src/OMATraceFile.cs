@@ -84,9 +84,8 @@ namespace Veltenor.Trace
 
                     byte[] bytTmp = ExtractFromBuffer(bytTraceFileData, iPos, iPos2 - iPos);
                     string sVal = Encoding.ASCII.GetString(bytTmp).Replace("\r", "");
-                    // Convert.ToDecimal uses the current culture, so the decimal separator in the
-                    // file must match it.
-                    decMinDbl = Convert.ToDecimal(sVal);
+                    // The file's decimal point is read the same under every culture.
+                    decMinDbl = Convert.ToDecimal(sVal, System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
             return decMinDbl;

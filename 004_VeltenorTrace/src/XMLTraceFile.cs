@@ -85,7 +85,7 @@ namespace Veltenor.Trace
 
                     byte[] bytTmp = ExtractFromBuffer(bytTraceFileData, iPos, iPos2 - iPos);
                     string sVal = Encoding.ASCII.GetString(bytTmp).Replace("\r", "");
-                    decMinDbl = Convert.ToDecimal(sVal);
+                    decMinDbl = Convert.ToDecimal(sVal, System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
             return decMinDbl;
