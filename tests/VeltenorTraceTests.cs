@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using Veltenor.Trace;
 using Xunit;
 
@@ -70,12 +72,14 @@ namespace Enterprise.Tests
             return data;
         }
 
+        /// <summary>A dot in the job's folder stays in the path handed to the tracer.</summary>
         [Theory]
-        [InlineData("OMA")]
-        [InlineData("MO1")]
-        public void TraceRunsTheTracerAndWritesOkToTheResFile(string format)
+        [InlineData("OMA", "veltenor-trace")]
+        [InlineData("MO1", "veltenor-trace")]
+        [InlineData("OMA", "veltenor.trace")]
+        public void TraceRunsTheTracerAndWritesOkToTheResFile(string format, string folder)
         {
-            var run = NewRun("veltenor-trace", format);
+            var run = NewRun(folder, format);
 
             var result = Start(run, "trace " + Path.Combine(run, "jobs", "JOB"));
 
@@ -161,6 +165,11 @@ namespace Enterprise.Tests
             var both = new TraceInfo(oma);
             Assert.Equal(40, both.NumTracePoints);
             Assert.Equal(17.50m, both.MinDBL);
+            // The file's DBL keeps its decimal point where the culture writes a comma.
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try { Assert.Equal(17.50m, new TraceInfo(oma).MinDBL); }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
             Assert.False(both.RightEyeMirrored || both.LeftEyeMirrored);
             Assert.Equal(new[] { 50m, 50m, 40m, 40m },
                 new[] { both.RBoxWidth, both.RBoxDepth, both.LBoxWidth, both.LBoxDepth }.Select(v => Math.Round(v, 2)));
