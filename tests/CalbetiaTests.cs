@@ -58,6 +58,28 @@ namespace Enterprise.Tests
             }
         }
 
+        /// <summary>A partial message's age counts from its own first byte, not an earlier message's.</summary>
+        [Fact]
+        public void APartialMessageAfterACompletedOneDoesNotTimeOutEarly()
+        {
+            var buffer = new BufferComService();
+            using (var service = new AsciiMessageService(buffer, 2000))
+            {
+                var received = Listen(service);
+                buffer.Open();
+
+                foreach (var chunk in new[] { "A", "\rB", "\rC" })
+                {
+                    Push(buffer, chunk);
+                    Thread.Sleep(1200);
+                }
+                Push(buffer, "\r");
+
+                lock (received)
+                    Assert.Equal(new[] { "A\r", "B\r", "C\r" }, received);
+            }
+        }
+
         [Fact]
         public void AnOperationEndsAtEotAtTheNextSohOrOnTimeout()
         {
