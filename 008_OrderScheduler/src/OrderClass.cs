@@ -167,7 +167,7 @@ namespace OrderScheduler
             try
             {
                 FileStream objFilestream = new FileStream(string.Format("{0}\\{1}", strPath, strFileName), FileMode.Append, FileAccess.Write);
-                StreamWriter objStreamWriter = new StreamWriter((Stream)objFilestream);
+                StreamWriter objStreamWriter = new StreamWriter(objFilestream);
                 objStreamWriter.WriteLine(strMessage);
                 objStreamWriter.Close();
                 objFilestream.Close();

@@ -433,8 +433,7 @@ namespace CV5000.BaseClasses
           string bindingPath = (string)tagValue;
           // "Customer.Address.City" becomes {"Customer","Address","City"}. Names are matched
           // case-sensitively.
-          string[] bindingPathParts = bindingPath.Split('.');
-          return bindingPathParts;
+          return bindingPath.Split('.');
         }
       }
       return null;

@@ -40,11 +40,11 @@ namespace CV5000.Model
         {
             if (this.Description == null)
             {
-                return this.GetType().Name + " Value=\"" + this.value.ToString() + "\"";
+                return this.GetType().Name + " Value=\"" + this.value + "\"";
             }
             else
             {
-                return this.Description + this.GetType().Name + " Value=\"" + this.value.ToString() + "\"";
+                return this.Description + this.GetType().Name + " Value=\"" + this.value + "\"";
             }
         }
         private string description = null;
@@ -197,7 +197,7 @@ namespace CV5000.Model
             string leftPartOfDecimal = string.Empty;
             string rightPartOfDecimal = string.Empty;
             // Holds the first sign seen; later signs are reported but never replace it.
-            string altered = null;
+            string sign = null;
 
             /*clean up*/
             if (this.Value == null)
@@ -214,13 +214,13 @@ namespace CV5000.Model
                 {
                     if (this.Signed)
                     {
-                        if (altered == null)
+                        if (sign == null)
                         {
-                            altered = charachter;
+                            sign = charachter;
                         }
                         else
                         {
-                            if (altered == charachter)
+                            if (sign == charachter)
                             {
                                 string message = "Value has been given the same sign multipled times";
                                 CleanUpError error = new CleanUpError(this, false, message);
@@ -379,16 +379,16 @@ namespace CV5000.Model
                 }
                 if (allZeros)
                 {
-                    altered = " ";
+                    sign = " ";
                 }
                 else
                 {
-                    if (altered == null)
+                    if (sign == null)
                     {
-                        altered = "+";
+                        sign = "+";
                     }
                 }
-                cleaned = altered + cleaned;
+                cleaned = sign + cleaned;
             }
             // Writing back through the setter raises "Value" only when the text actually changed,
             // so a value that is already clean does not raise the event again.

@@ -13,7 +13,7 @@ namespace CV5000.Model
         }
         public override string ToString()
         {
-            string r = this.GetType().Name.ToString() + " Fatal=" + this.Fatal.ToString();
+            string r = this.GetType().Name + " Fatal=" + this.Fatal.ToString();
             if (this.Message != null)
             {
                 r += " Message=" + this.Message;

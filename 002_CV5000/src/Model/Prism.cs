@@ -91,17 +91,16 @@ namespace CV5000.Model
             // direction, for example " 0.00I 0.00U".
             string horz = this.Horizontal.Value + this.Horizontal.Direction;
             string vert = this.Vertical.Value + this.Vertical.Direction;
-            string value = horz + vert;
-            this.Value = value;
+            this.Value = horz + vert;
         }
 
 
         public List<CleanUpError> CleanValueString()
         {
-            List<CleanUpError> sums = new List<CleanUpError>();
-            sums.AddRange(this.Horizontal.CleanValueString());
-            sums.AddRange(this.Vertical.CleanValueString());
-            return sums;
+            List<CleanUpError> errors = new List<CleanUpError>();
+            errors.AddRange(this.Horizontal.CleanValueString());
+            errors.AddRange(this.Vertical.CleanValueString());
+            return errors;
         }
     }
 }

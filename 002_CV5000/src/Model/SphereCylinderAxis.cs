@@ -86,11 +86,11 @@ namespace CV5000.Model
 
         public List<CleanUpError> CleanValueString()
         {
-            List<CleanUpError> sums = new List<CleanUpError>();
-            sums.AddRange(this.Sphere.CleanValueString());
-            sums.AddRange(this.Cylinder.CleanValueString());
-            sums.AddRange(this.Axis.CleanValueString());
-            return sums;
+            List<CleanUpError> errors = new List<CleanUpError>();
+            errors.AddRange(this.Sphere.CleanValueString());
+            errors.AddRange(this.Cylinder.CleanValueString());
+            errors.AddRange(this.Axis.CleanValueString());
+            return errors;
         }
     }
 }
