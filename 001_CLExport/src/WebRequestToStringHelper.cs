@@ -40,8 +40,7 @@ namespace CLExport
                     localStream.Position = 0;
                     using (var reader = new StreamReader(localStream))
                     {
-                        var localStreamReader = reader.ReadToEnd();
-                        return localStreamReader;
+                        return reader.ReadToEnd();
                     }
                 }
             }
@@ -104,8 +103,7 @@ namespace CLExport
                     localStream.Position = 0;
                     using (var reader = new StreamReader(localStream))
                     {
-                        var localStreamReader = reader.ReadToEnd();
-                        return localStreamReader;
+                        return reader.ReadToEnd();
                     }
                 }
             }

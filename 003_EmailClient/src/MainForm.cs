@@ -138,80 +138,80 @@ namespace EmailClient
                                 // example, "password=a=b" gives the value "a=b".
                                 var parts = line.Split(new[] { '=' }, 2);
                                 string header;
-                                string version;
+                                string value;
                                 switch (parts.Length)
                                 {
                                     case 1:
                                         header = parts[0];
-                                        version = null;
+                                        value = null;
                                         break;
                                     case 2:
                                         header = parts[0];
-                                        version = parts[1];
+                                        value = parts[1];
                                         break;
                                     default:
                                         continue;
                                 }
 
                                 header = header.Trim();
-                                if (version != null)
-                                    version = version.Trim();
+                                if (value != null)
+                                    value = value.Trim();
 
                                 switch (header)
                                 {
                                     case ArgugmentHeaders.Host:
-                                        host = version;
+                                        host = value;
                                         break;
                                     case ArgugmentHeaders.Port:
                                         // A missing or non-numeric value throws here. The per-line
                                         // catch logs it and the port stays at its previous value,
                                         // 25 by default.
-                                        port = int.Parse(version);
+                                        port = int.Parse(value);
                                         break;
                                     // An empty value, "0" or "false" in any case turns SSL off.
                                     // Any other value, such as "1" or "yes", turns it on.
                                     case ArgugmentHeaders.EnableSsl:
-                                        if (string.IsNullOrEmpty(version))
+                                        if (string.IsNullOrEmpty(value))
                                             enableSsl = false;
-                                        else if (version == "0")
+                                        else if (value == "0")
                                             enableSsl = false;
-                                        else if (string.Compare(version, "false", StringComparison.OrdinalIgnoreCase) == 0)
+                                        else if (string.Compare(value, "false", StringComparison.OrdinalIgnoreCase) == 0)
                                             enableSsl = false;
                                         else
                                             enableSsl = true;
                                         break;
                                     case ArgugmentHeaders.User:
-                                        user = version;
+                                        user = value;
                                         break;
                                     case ArgugmentHeaders.Password:
-                                        password = version;
+                                        password = value;
                                         break;
 
                                     case ArgugmentHeaders.From:
-                                        from = version;
+                                        from = value;
                                         break;
                                     case ArgugmentHeaders.To:
                                         // To, Cc and Bcc may each appear many times. Every line
                                         // adds one entry, which may itself hold a comma-separated
                                         // list.
-                                        to.Add(version);
+                                        to.Add(value);
                                         break; ;
                                     case ArgugmentHeaders.Cc:
-                                        cc.Add(version);
+                                        cc.Add(value);
                                         break;
                                     case ArgugmentHeaders.Bcc:
-                                        bcc.Add(version);
+                                        bcc.Add(value);
                                         break;
                                     case ArgugmentHeaders.Attachment:
-                                        attachments.Add(version);
+                                        attachments.Add(value);
                                         break;
                                     case ArgugmentHeaders.Subject:
-                                        subject = version;
+                                        subject = value;
                                         break;
                                     // The first body line ends header parsing. Every later line,
                                     // even one starting with "to=", becomes body text.
                                     case ArgugmentHeaders.Body:
-                                        bodyBuilder.Append(version);
+                                        bodyBuilder.Append(value);
                                         bodyRetreived = true;
                                         break;
                                     default:

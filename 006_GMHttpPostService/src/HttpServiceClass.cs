@@ -19,8 +19,7 @@ namespace GMHttpPostService
                 token = GetAuthToken(URLAuth, userName, password);
             }
 
-            var response = PostData(URL, inputFilePath, token);
-            return response;
+            return PostData(URL, inputFilePath, token);
         }
 
         private static string PostData(string URL, string filePath, string token)
@@ -94,9 +93,7 @@ namespace GMHttpPostService
                 // is decoded as UTF-8 and returned unchanged as the token.
                 var response = client.UploadValues(authUrl, "POST", values);
 
-                var responseString = Encoding.UTF8.GetString(response);
-
-                return responseString;
+                return Encoding.UTF8.GetString(response);
 
             }
         }
