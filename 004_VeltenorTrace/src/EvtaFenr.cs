@@ -69,10 +69,10 @@ namespace Veltenor.Trace
             }
             check_file += "CHECK.INI";
             IniFile ini_file = new IniFile(check_file);
-            string strLastDate = ini_file.IniReadValue("ETALONHP", "Dernier_Resultat");
+            string strLastResult = ini_file.IniReadValue("ETALONHP", "Dernier_Resultat");
             // Only the text "true" counts as passed, in any letter case. A missing or empty value
             // counts as failed.
-            if ((!string.IsNullOrEmpty(strLastDate)) && (strLastDate.ToLower() == "true"))
+            if ((!string.IsNullOrEmpty(strLastResult)) && (strLastResult.ToLower() == "true"))
                 bResult = true;
             return bResult;
         }
