@@ -115,7 +115,7 @@ namespace TalneDor
             // The flag is set before the click so the page loaded by the click does not log in
             // again. It is cleared once a page without a login button completes.
             loggedIn = true;
-            object login = submitButton.Element.InvokeMember("click");
+            submitButton.Element.InvokeMember("click");
         }
 
         void WebBrowser_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)

@@ -22,7 +22,7 @@ namespace MeltaVex
 
             try
             {
-                if (args[0].ToString().ToUpper() == "UPLOAD")
+                if (args[0].ToUpper() == "UPLOAD")
                 {
                     sLogFile = UploadLogFile;
                     string file = args[1];
