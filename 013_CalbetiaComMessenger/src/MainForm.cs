@@ -360,7 +360,7 @@ namespace Calbetia.ComMessenger
             comService.Push(replyData);
 
             Action<object> messageCallback = (o) => messageOutputService.Dispose();
-            comService.Push(new ArraySegment<byte>(new byte[] { 4 }));
+            comService.Push(new ArraySegment<byte>(new byte[] { (byte)CHARACTERS.EOT }));
             // This empty segment, pushed last so it follows the data, carries the callback that
             // disposes the replay pipeline. The pipeline is not tracked in _disposables, so
             // Restart and closing the form never dispose it.

@@ -79,7 +79,7 @@ namespace Calbetia.Communication
                         break;
                     // SOH and STX start a new message, so anything buffered is completed first.
                     // For "AB", STX, "CD", "AB" is emitted and STX "CD" stays pending.
-                    case 0x01:
+                    case (byte)CHARACTERS.SOH:
                     case 0x02:
                         this.TryComplete(messageList);
                         _buffer.Add(b);
@@ -103,7 +103,7 @@ namespace Calbetia.Communication
                         TryComplete(messageList);
                         break;
                     // EOT is emitted alone as a one-byte message.
-                    case 0x04:
+                    case (byte)CHARACTERS.EOT:
                         TryComplete(messageList);
                         _buffer.Add(b);
                         TryComplete(messageList);

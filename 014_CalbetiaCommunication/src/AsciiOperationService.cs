@@ -205,7 +205,7 @@ namespace Calbetia.Communication
                 this.TryPushData();
             }
             else if (data.Count == 1 && data.Array[data.Offset] == 0)
-            { // issue #436 Ignore these characters, Processing will interpret the nulls are responess rather then alerts
+            { // Ignore these characters, Processing will interpret the nulls are responess rather then alerts
                 this.TryPushData();
             }
             else if (data.Count > 0 && data.Array[data.Offset] == (byte)CHARACTERS.SOH)

@@ -40,9 +40,9 @@ namespace Calbetia.WindowsLibrary
             // starts from the same position.
             content = AsSeekableStream(content);
             long pos = content.Position;
-            foreach (var logService in OutputServices)
+            foreach (var outputService in OutputServices)
             {
-                logService.PublishFailure(content);
+                outputService.PublishFailure(content);
                 content.Seek(pos, SeekOrigin.Begin);
             }
         }
@@ -58,9 +58,9 @@ namespace Calbetia.WindowsLibrary
             content = AsSeekableStream(content);
             long pos = content.Position;
 
-            foreach (var logService in OutputServices)
+            foreach (var outputService in OutputServices)
             {
-                logService.PublishSuccess(content);
+                outputService.PublishSuccess(content);
                 content.Seek(pos, SeekOrigin.Begin);
             }
         }
