@@ -32,18 +32,18 @@ namespace norvevan
         {
             // The list is cleared right after submission whether or not the call succeeded, so
             // rows in a failed batch are not retried.
-            List<CreditNote> oo = submitCreditNotes(listCreditNote);
+            List<CreditNote> submittedCreditNotes = submitCreditNotes(listCreditNote);
             listCreditNote.Clear();
-            // oo is null when submitCreditNotes caught an exception.
-            if (oo == null)
+            // submittedCreditNotes is null when submitCreditNotes caught an exception.
+            if (submittedCreditNotes == null)
                 return 0;
          
-            foreach (CreditNote inv in oo)
+            foreach (CreditNote creditNote in submittedCreditNotes)
             {
-                if (inv.ValidationStatus == ValidationStatus.Error)
+                if (creditNote.ValidationStatus == ValidationStatus.Error)
                 {
-                    Console.WriteLine("Failed to update/create a credit note:" + inv.CreditNoteNumber);
-                    foreach (ValidationError err in inv.ValidationErrors)
+                    Console.WriteLine("Failed to update/create a credit note:" + creditNote.CreditNoteNumber);
+                    foreach (ValidationError err in creditNote.ValidationErrors)
                     {
                         Console.WriteLine(err.Message);
                         log.Error(err.Message);
@@ -51,7 +51,7 @@ namespace norvevan
                 }
                 else
                 {
-                    Console.WriteLine("Update/create a Credit Note:" + inv.CreditNoteNumber);
+                    Console.WriteLine("Update/create a Credit Note:" + creditNote.CreditNoteNumber);
                 }
             }
 
@@ -201,17 +201,17 @@ namespace norvevan
         // Add or update credit notes
         public List<CreditNote> submitCreditNotes(List<CreditNote> listCreditNote)
         {
-            List<CreditNote> aInvoice=null;
+            List<CreditNote> aCreditNote=null;
             try
             {
-                aInvoice = repository.UpdateOrCreate(listCreditNote).ToList(); //batch         
+                aCreditNote = repository.UpdateOrCreate(listCreditNote).ToList(); //batch         
             }
             catch (Exception ex)
             {
                 log.Error(ex.Message);       
             }
 
-            return aInvoice;
+            return aCreditNote;
 
         }
 

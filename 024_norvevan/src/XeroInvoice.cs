@@ -27,13 +27,13 @@ namespace norvevan
         // Submit the invoice batch
         public int submitInvoiceBatch()
         {
-            List<Invoice> oo = submitInvoices(ListInvoice);
+            List<Invoice> submittedInvoices = submitInvoices(ListInvoice);
             ListInvoice.Clear();
-            // oo is null when submitInvoices caught an exception.
-            if (oo == null)
+            // submittedInvoices is null when submitInvoices caught an exception.
+            if (submittedInvoices == null)
                 return 0;
 
-            foreach (Invoice inv in oo)
+            foreach (Invoice inv in submittedInvoices)
             {
                 if (inv.ValidationStatus == ValidationStatus.Error)
                 {

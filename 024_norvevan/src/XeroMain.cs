@@ -59,7 +59,7 @@ namespace norvevan
 
             // The opening invoice is created only once; the flag is then set to false in the
             // config file.
-            if (Convert.ToBoolean(Properties.Settings.Default.First_Time_Run) && 
+            if (Properties.Settings.Default.First_Time_Run && 
                 Properties.Settings.Default.Opening_Outstanding != 0)  // first time run, create openning outstanding bills
             {
                
@@ -70,7 +70,7 @@ namespace norvevan
                     // Single throws unless exactly one FIRST_TIME_RUN setting exists, which stops
                     // the run before any import.
                     oDoc.Descendants("applicationSettings").Descendants("norvevan.Properties.Settings")
-                        .Descendants("setting").Where(item => item.Attribute("name").Value.ToString().ToUpper() == "FIRST_TIME_RUN")
+                        .Descendants("setting").Where(item => item.Attribute("name").Value.ToUpper() == "FIRST_TIME_RUN")
                         .Single().SetElementValue("value", false);
 
                     oDoc.Save(urlStr);

@@ -50,10 +50,7 @@ namespace VisionExportToXero
 
         public List<Contact> submitContact(List<Contact> listContact)
         {
-            List<Contact> submitedContact;
-            submitedContact = null;
-            submitedContact = repository.UpdateOrCreate(listContact).ToList();
-            return submitedContact;
+            return repository.UpdateOrCreate(listContact).ToList();
         }
     }
 }

@@ -72,36 +72,35 @@ namespace VisionExportToXero
 
             tmpInvoice.LineItems = new LineItems();
             tmpInvoice.Reference = "Vision Transfer";
-            TrackingCategory trackingCat1 = curXeroTrackingCategory;
 
             //add frame
             if (visionInvoice.frame != 0)
             {
-                tmpInvoice.LineItems.Add(createLineItem(visionInvoice.frame, visionData.xframe, "Frames Sale", TaxType.Output, trackingCat1));
+                tmpInvoice.LineItems.Add(createLineItem(visionInvoice.frame, visionData.xframe, "Frames Sale", TaxType.Output, curXeroTrackingCategory));
             }
 
             //add Spectal Lense
             if (visionInvoice.lens != 0)
             {
-                tmpInvoice.LineItems.Add(createLineItem(visionInvoice.lens, visionData.xlens, "Spectalce Lense Sale", TaxType.ExemptOutput, trackingCat1));
+                tmpInvoice.LineItems.Add(createLineItem(visionInvoice.lens, visionData.xlens, "Spectalce Lense Sale", TaxType.ExemptOutput, curXeroTrackingCategory));
             }
 
             //add Contact Lense
             if (visionInvoice.clens != 0)
             {
-                tmpInvoice.LineItems.Add(createLineItem(visionInvoice.clens, visionData.xclens, "Contact Lens Sale", TaxType.ExemptOutput, trackingCat1));
+                tmpInvoice.LineItems.Add(createLineItem(visionInvoice.clens, visionData.xclens, "Contact Lens Sale", TaxType.ExemptOutput, curXeroTrackingCategory));
             }
 
             //add Sunglass
             if (visionInvoice.sunglass != 0)
             {
-                tmpInvoice.LineItems.Add(createLineItem(visionInvoice.sunglass, visionData.xsunglass, "Sunglasses Sale", TaxType.Output, trackingCat1));
+                tmpInvoice.LineItems.Add(createLineItem(visionInvoice.sunglass, visionData.xsunglass, "Sunglasses Sale", TaxType.Output, curXeroTrackingCategory));
             }
 
             //add other consultation charges
             if (visionInvoice.consultation != 0)
             {
-                tmpInvoice.LineItems.Add(createLineItem(visionInvoice.consultation, visionData.xconsult, "Consultation Sale", TaxType.ExemptOutput, trackingCat1));
+                tmpInvoice.LineItems.Add(createLineItem(visionInvoice.consultation, visionData.xconsult, "Consultation Sale", TaxType.ExemptOutput, curXeroTrackingCategory));
             }
 
             //add other charges
@@ -115,21 +114,21 @@ namespace VisionExportToXero
                         tmpOthers = visionInvoice.taxamt1 - visionInvoice.frame - visionInvoice.sunglass;
                         if (visionInvoice.others >= tmpOthers)
                         {
-                            tmpInvoice.LineItems.Add(createLineItem(tmpOthers, visionData.xothers, "Others Sale", TaxType.Output, trackingCat1));
+                            tmpInvoice.LineItems.Add(createLineItem(tmpOthers, visionData.xothers, "Others Sale", TaxType.Output, curXeroTrackingCategory));
                             if (visionInvoice.others != tmpOthers)
                             {
                                 tmpInvoice.LineItems.Add(createLineItem(visionInvoice.others - tmpOthers,
                                                                         (visionData.xsendmethd == 1) ? visionData.xothgstfre : visionData.xothers,
                                                                          "Others Sale",
                                                                          TaxType.ExemptOutput,
-                                                                         trackingCat1));
+                                                                         curXeroTrackingCategory));
                             }
 
                         }
                         else
                         {
                             log.Info("Tax Amount is greater than Frame + Sunglass + other Amount, Invoice No:" + tmpInvoice.InvoiceNumber);
-                            tmpInvoice.LineItems.Add(createLineItem(visionInvoice.others, visionData.xothers, "Others Sale", TaxType.Output, trackingCat1));
+                            tmpInvoice.LineItems.Add(createLineItem(visionInvoice.others, visionData.xothers, "Others Sale", TaxType.Output, curXeroTrackingCategory));
                         }
                     }
                     else
@@ -137,7 +136,7 @@ namespace VisionExportToXero
                         if (visionInvoice.taxamt1 == 0)
                         {
                             log.Info("Tax Amount is Zero:" + tmpInvoice.InvoiceNumber);
-                            tmpInvoice.LineItems.Add(createLineItem(visionInvoice.others, visionData.xothers, "Others Sale", TaxType.Output, trackingCat1));
+                            tmpInvoice.LineItems.Add(createLineItem(visionInvoice.others, visionData.xothers, "Others Sale", TaxType.Output, curXeroTrackingCategory));
                         }
                         else
                         {
@@ -146,13 +145,13 @@ namespace VisionExportToXero
                                                                     (visionData.xsendmethd == 1) ? visionData.xothgstfre : visionData.xothers,
                                                                      "Others Sale",
                                                                      TaxType.ExemptOutput,
-                                                                     trackingCat1));
+                                                                     curXeroTrackingCategory));
                         }
                     }
                 }
                 else
                 {
-                    tmpInvoice.LineItems.Add(createLineItem(visionInvoice.others, visionData.xothers, "Others Sale", TaxType.ExemptOutput, trackingCat1));
+                    tmpInvoice.LineItems.Add(createLineItem(visionInvoice.others, visionData.xothers, "Others Sale", TaxType.ExemptOutput, curXeroTrackingCategory));
                 }
             }
 
@@ -164,42 +163,42 @@ namespace VisionExportToXero
                 if (visionInvoice.cash != 0)
                 {
 
-                    tmpInvoice.LineItems.Add(createLineItem(-visionInvoice.cash, visionData.xpycash, "Cash Payment", TaxType.None, trackingCat1));
+                    tmpInvoice.LineItems.Add(createLineItem(-visionInvoice.cash, visionData.xpycash, "Cash Payment", TaxType.None, curXeroTrackingCategory));
                 }
                 if (visionInvoice.eftpos != 0)
                 {
 
-                    tmpInvoice.LineItems.Add(createLineItem(-visionInvoice.eftpos, visionData.xpyeftpos, "EFTPOS Payment", TaxType.None, trackingCat1));
+                    tmpInvoice.LineItems.Add(createLineItem(-visionInvoice.eftpos, visionData.xpyeftpos, "EFTPOS Payment", TaxType.None, curXeroTrackingCategory));
                 }
                 if (visionInvoice.ax != 0)
                 {
 
-                    tmpInvoice.LineItems.Add(createLineItem(-visionInvoice.ax, visionData.xpyamex, "Amex Payment", TaxType.None, trackingCat1));
+                    tmpInvoice.LineItems.Add(createLineItem(-visionInvoice.ax, visionData.xpyamex, "Amex Payment", TaxType.None, curXeroTrackingCategory));
                 }
                 if (visionInvoice.dc != 0)
                 {
 
-                    tmpInvoice.LineItems.Add(createLineItem(-visionInvoice.dc, visionData.xpydc, "Diners Club Payment", TaxType.None, trackingCat1));
+                    tmpInvoice.LineItems.Add(createLineItem(-visionInvoice.dc, visionData.xpydc, "Diners Club Payment", TaxType.None, curXeroTrackingCategory));
                 }
                 if (visionInvoice.hicaps != 0)
                 {
 
-                    tmpInvoice.LineItems.Add(createLineItem(-visionInvoice.hicaps, visionData.xpyhicaps, "HICAPS Payment", TaxType.None, trackingCat1));
+                    tmpInvoice.LineItems.Add(createLineItem(-visionInvoice.hicaps, visionData.xpyhicaps, "HICAPS Payment", TaxType.None, curXeroTrackingCategory));
                 }
                 if (visionInvoice.medicare != 0)
                 {
 
-                    tmpInvoice.LineItems.Add(createLineItem(-visionInvoice.medicare, visionData.xpymedicar, "Medicare Payment", TaxType.None, trackingCat1));
+                    tmpInvoice.LineItems.Add(createLineItem(-visionInvoice.medicare, visionData.xpymedicar, "Medicare Payment", TaxType.None, curXeroTrackingCategory));
                 }
                 if (visionInvoice.deposit != 0)
                 {
 
-                    tmpInvoice.LineItems.Add(createLineItem(-visionInvoice.deposit, visionData.xpydeposit, "Direct Deposit", TaxType.None, trackingCat1));
+                    tmpInvoice.LineItems.Add(createLineItem(-visionInvoice.deposit, visionData.xpydeposit, "Direct Deposit", TaxType.None, curXeroTrackingCategory));
                 }
                 if (visionInvoice.pyothers != 0)
                 {
 
-                    tmpInvoice.LineItems.Add(createLineItem(-visionInvoice.pyothers, visionData.xpyothers, "Others Payment", TaxType.None, trackingCat1));
+                    tmpInvoice.LineItems.Add(createLineItem(-visionInvoice.pyothers, visionData.xpyothers, "Others Payment", TaxType.None, curXeroTrackingCategory));
                 }
 
             }
@@ -211,7 +210,7 @@ namespace VisionExportToXero
         public LineItem createLineItem(decimal invoiceAmt, string accntCode,
                                         string description, string taxType, TrackingCategory trackingCategory1)
         {
-            LineItem tmpLineItem = new LineItem();
+            LineItem tmpLineItem;
 
             //only AU support tax, not NZ tax
             if (Settings.Default.Country == "AU")
@@ -241,10 +240,7 @@ namespace VisionExportToXero
 
         public List<Invoice> submitInvoices(List<Invoice> listInvoice)
         {
-            List<Invoice> submitedInvoice;
-            submitedInvoice = null;
-            submitedInvoice = repository.UpdateOrCreate(listInvoice).ToList();
-            return submitedInvoice;
+            return repository.UpdateOrCreate(listInvoice).ToList();
         }
 
     }

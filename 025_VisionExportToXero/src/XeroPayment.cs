@@ -34,8 +34,6 @@ namespace VisionExportToXero
         public int createPayment(VFPDataSetXRDAccXRD2 visionInvoice)
         {
             //create payment
-            XeroInvoice xInvoice = new XeroInvoice(repository, log, visionData);
-
             XeroAccount account = new XeroAccount(repository, log);
 
             Account bankAccount;
@@ -241,8 +239,7 @@ namespace VisionExportToXero
 
         public List<Payment> submitPayment(List<Payment> listPayment)
         {
-            List<Payment> listSubmitedPayment;
-            listSubmitedPayment = null;
+            List<Payment> listSubmitedPayment = null;
             try
             {
                 Thread.Sleep(XeroBase.intervalAPICall);

@@ -18,8 +18,7 @@ namespace VisionExportToXero
 
         public TrackingCategory getTrackingCategory1()
         {
-            TrackingCategory ret;
-            ret = repository.TrackingCategories.Where(c => c.Name.Equals(visionData.xtracking1)).FirstOrDefault();
+            TrackingCategory ret = repository.TrackingCategories.Where(c => c.Name.Equals(visionData.xtracking1)).FirstOrDefault();
             if (ret != null)
             {
                 ret.Option = visionData.xtrack1opt;
