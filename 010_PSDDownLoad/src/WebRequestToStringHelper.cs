@@ -39,8 +39,9 @@ namespace PSDDownLoad
             }
             catch (WebException webException)
             {
-                // ProcessAsWebException throws when a response arrived, so callers get an InvalidOperationException
-                // carrying the server's error body; otherwise the original web error is rethrown here.
+                // ProcessAsWebException throws when a response arrived, so callers get an
+                // InvalidOperationException carrying the server's error body; otherwise the
+                // original web error is rethrown here.
                 ProcessAsWebException(webException);
                 throw;
             }
