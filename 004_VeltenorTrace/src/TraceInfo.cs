@@ -230,7 +230,7 @@ namespace Veltenor.Trace
             decimal decTmpDepthPos = 0;
             decimal decTmpDepthNeg = 0;
 
-            for (int i = 0; i < decLTracePoints.Length / (traceFileType == TraceFileTypes.mo1 ? 3 : 2); i++)
+            for (int i = 0; i < decLTracePoints.GetLength(0); i++)
             {
                 if (decLTracePoints[i, 0] > decTmpWidthPos)
                     decTmpWidthPos = decLTracePoints[i, 0];
