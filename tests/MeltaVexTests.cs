@@ -89,6 +89,17 @@ namespace Enterprise.Tests
             Assert.Empty(Directory.GetFiles(Path.Combine(dir, "in")));
         }
 
+        [Fact]
+        public void ADownloadWithoutAStoreAccountIsLogged()
+        {
+            var dir = Prepare("meltavex-noaccount");
+
+            var result = Run(dir, "DOWNLOAD");
+
+            Assert.Equal(0, result.ExitCode);
+            Assert.Contains("IndexOutOfRangeException", File.ReadAllText(Path.Combine(dir, "CalbetiaSftpDownloadLog.txt")));
+        }
+
         static string[] Sorted(string[] paths)
         {
             var names = System.Array.ConvertAll(paths, Path.GetFileName);

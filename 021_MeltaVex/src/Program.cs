@@ -30,8 +30,8 @@ namespace MeltaVex
                 }
                 else
                 {
-                    string sCStoreAcc = args[1];
                     sLogFile = DownloadLogFile;
+                    string sCStoreAcc = args[1];
                     SFTPClass.SftpDownloadFile(DownloadLogFile, sCStoreAcc);
                 }
             }
