@@ -84,6 +84,8 @@ namespace Enterprise.Tests
             File.WriteAllText(Path.Combine(dir, "INV1.txt"), "1001,P1,2024-07-02,110,0,50,0,0,0,20,\n1002,P1,2024-07-03,-55,0,0,0,0,0,0,1001\n");
             File.WriteAllText(Path.Combine(dir, "PAY1.txt"), "1001,2024-07-04,100,R1,2024-07-04\nOLD9,2024-06-01,200,R2,2024-06-01\n");
             File.WriteAllText(Path.Combine(dir, "CSALE1.txt"), "CS1,2024-07-05,33,10\n");
+            // A backup copy of an earlier file is not an input file.
+            File.WriteAllText(Path.Combine(dir, "INV1.txt.bak"), "1003,P1,2024-07-02,10,0,0,0,0,0,0,\n");
 
             var r = TestSupport.Run(Path.Combine(dir, "norvevan.exe"), "", dir);
 
@@ -100,6 +102,7 @@ namespace Enterprise.Tests
             Assert.Equal(new[] { "1001 R1 100", "OPENING:01-07-2024 R2:OLD9 200", "CS1 CS1 43" }, Payments(store));
             foreach (var f in new[] { "CONTACT1.txt", "INV1.txt", "PAY1.txt", "CSALE1.txt" })
                 Assert.True(File.Exists(Path.Combine(dir, "xero", f)) && !File.Exists(Path.Combine(dir, f)), f);
+            Assert.True(File.Exists(Path.Combine(dir, "INV1.txt.bak")));
             Assert.Contains("<value>false</value>", XDocument.Load(Path.Combine(dir, "norvevan.exe.config")).Descendants("setting")
                 .Single(s => (string)s.Attribute("name") == "First_Time_Run").ToString());
         }
@@ -141,11 +144,13 @@ namespace Enterprise.Tests
                 "<XRD2>" + row + "<bankingno>12</bankingno><frame>100</frame><lens>50</lens><others>0</others><cash>100</cash><eftpos>50</eftpos></XRD2>" +
                 "<XRD2>" + row + "<bankingno>13</bankingno><frame>0</frame><lens>0</lens><others>-20</others><cash>0</cash><eftpos>0</eftpos></XRD2>" +
                 "</XRDAcc></VFPDataSet>");
+            File.Copy(Path.Combine(dir, "xero", "INV1.xml"), Path.Combine(dir, "xero", "INV1.xml.bak"));
 
             var r = TestSupport.Run(Path.Combine(dir, "VisionExportToXero.exe"), "", dir);
 
             Assert.True(r.ExitCode == 0, r.Output);
             Assert.True(File.Exists(Path.Combine(dir, "xero", "history", "INV1.xml")));
+            Assert.True(File.Exists(Path.Combine(dir, "xero", "INV1.xml.bak")));
             Assert.Contains("Invoice could not be negative. Invoice Number:13", r.Output);
             var store = Store(dir);
             Assert.Equal("Vision Patients", Records(store, "Contacts").Single().Element("Name").Value);

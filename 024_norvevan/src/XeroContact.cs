@@ -25,8 +25,8 @@ namespace norvevan
         // Import the contact files (<Contact_File_StartWith>N.txt) of the current directory
         public int readFile()
         {
-            Regex filePattern = new Regex(Properties.Settings.Default.Contact_File_StartWith + "[0-9]+.txt", RegexOptions.IgnoreCase);
-            var fileName = Directory.GetFiles(Directory.GetCurrentDirectory()).Where(f => filePattern.IsMatch(f));
+            Regex filePattern = new Regex("^" + Properties.Settings.Default.Contact_File_StartWith + "[0-9]+\\.txt$", RegexOptions.IgnoreCase);
+            var fileName = Directory.GetFiles(Directory.GetCurrentDirectory()).Where(f => filePattern.IsMatch(Path.GetFileName(f)));
 
             foreach (string fn in fileName)
             {

@@ -25,8 +25,8 @@ namespace norvevan
             XeroPayment oPay = new XeroPayment(repository, log);
             Account account = new XeroAccount(repository, log).getBankAccountByName(Properties.Settings.Default.BankAccount);
 
-            Regex filePattern = new Regex(Properties.Settings.Default.CounterSale_File_StartWith + "[0-9]+.txt", RegexOptions.IgnoreCase);
-            var fileName = Directory.GetFiles(Directory.GetCurrentDirectory()).Where(f => filePattern.IsMatch(f));
+            Regex filePattern = new Regex("^" + Properties.Settings.Default.CounterSale_File_StartWith + "[0-9]+\\.txt$", RegexOptions.IgnoreCase);
+            var fileName = Directory.GetFiles(Directory.GetCurrentDirectory()).Where(f => filePattern.IsMatch(Path.GetFileName(f)));
 
             foreach (string fn in fileName)
             {

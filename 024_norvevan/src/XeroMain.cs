@@ -158,8 +158,8 @@ namespace norvevan
         public int ProcessInvoiceFile(Repository repository, ILog log)
         {
           
-            Regex filePattern = new Regex(Properties.Settings.Default.Invoice_File_StartWith + "[0-9]+.txt", RegexOptions.IgnoreCase);
-            var fileName = Directory.GetFiles(Directory.GetCurrentDirectory()).Where(f => filePattern.IsMatch(f));
+            Regex filePattern = new Regex("^" + Properties.Settings.Default.Invoice_File_StartWith + "[0-9]+\\.txt$", RegexOptions.IgnoreCase);
+            var fileName = Directory.GetFiles(Directory.GetCurrentDirectory()).Where(f => filePattern.IsMatch(Path.GetFileName(f)));
 
             foreach (string fn in fileName)
             {

@@ -33,10 +33,9 @@ namespace norvevan
             XeroInvoice oInvoice = new XeroInvoice(repository, log);
             XeroAccount oAccount = new XeroAccount(repository, log);
 
-            // The prefix setting is used as a regex pattern, and the unescaped dot in ".txt"
-            // matches any character.
-            Regex filePattern = new Regex(Properties.Settings.Default.Payment_File_StartWith + "[0-9]+.txt", RegexOptions.IgnoreCase);
-            var fileName = Directory.GetFiles(Directory.GetCurrentDirectory()).Where(f => filePattern.IsMatch(f));
+            // The prefix setting is used as a regex pattern, matched against the whole file name.
+            Regex filePattern = new Regex("^" + Properties.Settings.Default.Payment_File_StartWith + "[0-9]+\\.txt$", RegexOptions.IgnoreCase);
+            var fileName = Directory.GetFiles(Directory.GetCurrentDirectory()).Where(f => filePattern.IsMatch(Path.GetFileName(f)));
 
             foreach (string fn in fileName)
             {

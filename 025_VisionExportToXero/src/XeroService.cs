@@ -114,14 +114,14 @@ namespace VisionExportToXero
 
         private void readVisionDataXML(List<VFPDataSet> visionDataList, ILog log)
         {
-            // The pattern is not anchored and is matched against the full path. The prefix setting
-            // is used as regex text, not as a literal.
-            var filePattern = new Regex(Settings.Default.Invoice_File_StartWith + "[0-9]+\\.xml",
+            // The pattern is matched against the whole file name. The prefix setting is used as
+            // regex text, not as a literal.
+            var filePattern = new Regex("^" + Settings.Default.Invoice_File_StartWith + "[0-9]+\\.xml$",
                 RegexOptions.IgnoreCase);
             // This reads the same folder as the relative "xero" path.
             IEnumerable<string> files = Directory.GetFiles(Path.Combine(Directory.GetCurrentDirectory(), "xero"));
 
-            foreach (string invoiceFileFullName in from c in files where filePattern.IsMatch(c) select c)
+            foreach (string invoiceFileFullName in from c in files where filePattern.IsMatch(Path.GetFileName(c)) select c)
             {
                 string invoiceFileName = Path.GetFileName(invoiceFileFullName);
                 log.Info("Start Import Invoice File:" + invoiceFileName);
