@@ -64,13 +64,13 @@ namespace Enterprise.Tests
             }
         }
 
-        /// <summary>A folder with the program, its config (TimeSpan in hours) and a listed program that writes ran.txt.</summary>
+        /// <summary>A folder with the program, its config (TimeSpan in hours) and a listed program that prints a lot and then writes ran.txt.</summary>
         static string Folder(string name, string hours)
         {
             var dir = TestSupport.NewFolder(name);
             File.Copy(TestSupport.Exe("008_OrderScheduler", "OrderScheduler.exe"), Path.Combine(dir, "OrderScheduler.exe"));
             var program = Path.Combine(dir, "tiny.sh");
-            File.WriteAllText(program, "#!/bin/sh\necho run >> ran.txt\n");
+            File.WriteAllText(program, "#!/bin/sh\nseq 100000\necho run >> ran.txt\n");
             Process.Start("chmod", "+x " + program).WaitForExit();
             File.WriteAllText(Path.Combine(dir, "OrderScheduler.exe.config"),
                 "<?xml version=\"1.0\"?><configuration><appSettings>" +

@@ -99,6 +99,8 @@ namespace OrderScheduler
                     info.WindowStyle = ProcessWindowStyle.Minimized;
                     exeProcess.StartInfo = info;
                     exeProcess.Start();
+                    exeProcess.BeginOutputReadLine();
+                    exeProcess.BeginErrorReadLine();
                 }
             }
             catch (Exception ex)
