@@ -108,6 +108,7 @@ namespace Calbetia.FtpManager
                 // Reading the response completes the transfer on the server; an error reply throws
                 // WebException, handled below.
                 FtpWebResponse response = (FtpWebResponse)webRequestContainer.Request.GetResponse();
+                response.Close();
                 PublishSuccess();
             }
             catch (WebException webException)
