@@ -64,12 +64,15 @@ namespace Lantavo.Communication
             // such check.
             if (Socket == null) throw new InvalidOperationException("You have not connected, Socket is null");
 
-            // The handler detaches itself after an asynchronous completion, so the caller may pass
-            // the same args to ReadAsync again.
+            // The handler detaches itself on completion; if the read finishes synchronously it is
+            // detached here, so the caller may pass the same args to ReadAsync again.
             readEventArgs.Completed += readEventArgs_Completed;
             var result = Socket.ReceiveAsync(readEventArgs);
             if (!result)
+            {
+                readEventArgs.Completed -= readEventArgs_Completed;
                 ProcessRead(readEventArgs);
+            }
             return result;
         }
 
@@ -114,7 +117,10 @@ namespace Lantavo.Communication
             writeEventArgs.Completed += this.writeEventArgs_Completed;
             var result = Socket.SendAsync(writeEventArgs);
             if (!result)
+            {
+                writeEventArgs.Completed -= this.writeEventArgs_Completed;
                 ProcessSend(writeEventArgs);
+            }
             return result;
         }
 
